@@ -1,0 +1,142 @@
+using System.Collections;
+using UnityEngine;
+
+public class JuiceMakingStart : MonoBehaviour {
+
+	public GameObject redMachine, organeMachine, BlueMachine;
+	int juice_counter;
+	public GameObject orangeDropAnim,anarDropingAnim,berryDropingAnim;
+	public AudioClip AD8, AD6,AD4,AD3;
+
+	// Use this for initialization
+	void Start () {
+		juice_counter = 0;
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+
+	void OnMouseDown(){
+			if (transform.name == "juiceRedRaw" && redMachine.transform.FindChild ("anar_juice").gameObject.tag == "empty") {
+				redMachine.transform.FindChild("anar_juice").gameObject.tag = "filled";
+				//if tutorial level ,then start tutorial sequence
+				if (PlayerPrefsX.GetBool ("juiceBarTut")) {
+					GameObject panel_tut = GameObject.Find ("panel_tut");
+					panel_tut.transform.FindChild ("tut_anarTap").gameObject.SetActive (false);
+				}
+				StartCoroutine ("anarMakingStart");
+			}
+			//orange
+			else if (transform.name == "juiceOrangeRaw" && organeMachine.transform.FindChild ("orange_juice").gameObject.tag == "empty") {
+				juice_counter = 0;
+				organeMachine.transform.FindChild("orange_juice").gameObject.tag = "filled";
+				StartCoroutine ("orangeMakingStart");
+			}
+
+			//blue
+			else if (transform.name == "juiceBlueRaw" && BlueMachine.transform.FindChild ("berry_juice").gameObject.tag == "empty") {
+				juice_counter = 0;
+				BlueMachine.transform.FindChild("berry_juice").gameObject.tag = "filled";
+				StartCoroutine ("berryMakingStart");
+			}
+	}
+
+	IEnumerator orangeMakingStart(){
+		orangeDropAnim.SetActive (true);
+		orangeDropAnim.GetComponent<Animator> ().enabled = true;
+
+		yield return new WaitForSeconds (0.23f);
+		orangeDropAnim.GetComponent<Animator> ().SetBool("exit", false);
+		orangeDropAnim.GetComponent<Animator> ().enabled = false;
+		orangeDropAnim.SetActive (false);
+
+		organeMachine.transform.FindChild ("orange_juice").gameObject.GetComponent<Animator> ().SetBool ("exit", false);
+		organeMachine.transform.FindChild ("orange_juice").gameObject.GetComponent<Animator> ().enabled = true;
+		StartCoroutine(juiceMakingStart (PlayerPrefs.GetInt("OragneJuiceMakingTime"), organeMachine, "orange_juice"));
+
+		play_audion(PlayerPrefs.GetInt("OragneJuiceMakingTime"));
+		StopCoroutine("orangeMakingStart");
+	}
+
+	IEnumerator anarMakingStart(){
+		//droping anim
+		anarDropingAnim.SetActive (true);
+		yield return new WaitForSeconds (0.23f);
+		//jar full animation
+		anarDropingAnim.SetActive(false);
+		redMachine.transform.FindChild ("anar_juice").gameObject.GetComponent<Animator> ().SetBool ("exit", false);
+		redMachine.transform.FindChild ("anar_juice").gameObject.GetComponent<Animator> ().enabled = true;
+
+		juice_counter = 0;
+		StartCoroutine(juiceMakingStart (PlayerPrefs.GetInt("RedJuiceMakingTime"), redMachine, "anar_juice"));
+
+		play_audion(PlayerPrefs.GetInt("RedJuiceMakingTime"));
+		StopCoroutine("anarMakingStart");
+	}
+
+	IEnumerator berryMakingStart(){
+		berryDropingAnim.SetActive (true);
+		yield return new WaitForSeconds (0.23f);
+		berryDropingAnim.SetActive(false);
+		BlueMachine.transform.FindChild ("berry_juice").gameObject.GetComponent<Animator> ().SetBool ("exit", false);
+		BlueMachine.transform.FindChild ("berry_juice").gameObject.GetComponent<Animator> ().enabled = true;
+		StartCoroutine(juiceMakingStart (PlayerPrefs.GetInt("BlueJuiceMakingTime"), BlueMachine, "berry_juice"));
+		play_audion(PlayerPrefs.GetInt("BlueJuiceMakingTime"));
+		StopCoroutine("berryMakingStart");
+	}
+
+	IEnumerator juiceMakingStart(int makingTime, GameObject juicerMachine, string childname){
+		if (juice_counter == makingTime) {
+			GetComponent<AudioSource> ().enabled = false;
+		}
+		yield return new WaitForSeconds (1f);
+		if (juice_counter < (makingTime-1)) {
+			if (!SetAllKeyPrefabs.isStopEverithing)
+				juice_counter++;
+			StartCoroutine(juiceMakingStart (makingTime, juicerMachine, childname));
+		} else {
+			GetComponent<AudioSource> ().enabled = false;
+			juicerMachine.transform.FindChild (childname).gameObject.GetComponent<Animator> ().SetBool ("exit", true);
+			yield return new WaitForSeconds (0.3f);
+			juicerMachine.transform.FindChild (childname).gameObject.GetComponent<JuiceFunctionality> ().isDraggable = true;
+			//tut==========================================================
+			if (PlayerPrefsX.GetBool ("juiceBarTut")) {
+
+				loadLevels_juiceBar.isStoreOpenInGamePlay = false;
+				GameObject panel_tut = GameObject.Find ("panel_tut");
+				panel_tut.transform.FindChild ("tut_anarTap").gameObject.SetActive (false);
+				panel_tut.transform.FindChild ("tut_glassTap").gameObject.SetActive (true);
+				//get glass of juices
+				GameObject juiceGlasses = GameObject.Find ("generateGlass");
+				juiceGlasses.GetComponent<BoxCollider> ().enabled = true;
+			}
+
+			StopCoroutine ("juiceMakingStart");
+		}
+	}
+
+
+	void play_audion(int s){
+		if (s == 8) {
+			GetComponent<AudioSource> ().enabled = true;
+			audio.clip = AD8;
+			audio.Play ();
+		} else if (s == 6) {
+			GetComponent<AudioSource> ().enabled = true;
+			audio.clip = AD6;
+			audio.Play ();
+		}
+		else if (s == 4) {
+			GetComponent<AudioSource> ().enabled = true;
+			audio.clip = AD4;
+			audio.Play ();
+		}
+		else if (s == 3) {
+			GetComponent<AudioSource> ().enabled = true;
+			audio.clip = AD3;
+			audio.Play ();
+		}
+	}
+}

@@ -1,0 +1,192 @@
+using UnityEngine;
+
+public partial class storeScript_juiceBar : MonoBehaviour {
+
+	void free_store_prompt_language() {
+		switch(PlayerPrefs.GetInt("selectLanguage")){
+
+		// EN
+		case 1:
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Get all items free in store";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Buy";
+			break;
+
+		// SP
+		case 2:
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Obtener todos los artículos en la tienda libre de";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "comprar";
+			break;
+
+		// FR
+		case 3:
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Obtenez tous les articles gratuitement en magasin";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Acheter";
+			break;
+		
+		// RU
+		case 4:
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Получить все элементы размещаются в магазине";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "купить";
+			break;
+		
+		// ID
+		case 5:
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Dapatkan semua item gratis di toko";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "membeli";
+			break;
+		
+		// PT
+		case 6:
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Obter todos os itens livre na loja";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "comprar";
+			break;
+		
+		// TH
+		case 7:
+
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "ได้รับรายการฟรีทั้งหมดในร้าน";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "ซื้อ";
+			break;
+
+		// LA
+		case 8:
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Omnia libera items in copia";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "buy";
+			break;
+		
+		// ZH
+		case 9:
+			free_store_prompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "获取所有物品在商店免费";
+			free_store_prompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "购买";
+			break;
+		}
+	}
+
+	void multiplier_prompt_3x_language() {
+		switch(PlayerPrefs.GetInt("selectLanguage")){
+
+		// EN
+		case 1:
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Multiply all future earnings by 3 times for 3 days";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Buy";
+			break;
+		
+		// SP
+		case 2:
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Multiplicar todos los ingresos futuros por 3 veces durante 3 días";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "comprar";
+			break;
+		
+		// FR
+		case 3:
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Multiplier les revenus futurs par 3 fois pendant 3 jours";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Acheter";
+			break;
+		
+		//RU
+		case 4:
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Умножьте все будущие доходы от 3 раза в течение 3 дней";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "купить";
+			break;
+		
+		// ID
+		case 5:
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Mengalikan semua laba masa depan dengan 3 kali selama 3 hari";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "membeli";
+			break;
+		
+		// PT
+		case 6:
+
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Multiplicar todos os lucros futuros por 3 vezes por 3 dias";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "comprar";
+			break;
+		
+		// TH
+		case 7:
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "คูณรายได้ในอนาคตทั้งหมด 3 ครั้งเป็นเวลา 3 วัน";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "ซื้อ";
+			break;
+
+		// LA
+		case 8:
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Ducantur omnia futura merita in III tempora III dies";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "buy";
+			break;
+		
+		//ZH
+		case 9:
+			multiplier_prompt_3x.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "乘以3倍的所有未来收益3天";
+			multiplier_prompt_3x.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "购买";
+			break;
+		}
+	}
+
+	void panel_30DayPrompt_language() {
+		switch(PlayerPrefs.GetInt("selectLanguage")){
+
+		//EN
+		case 1:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Get 7000 coins daily for 30 days.";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Buy";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 Coins";
+			break;
+
+		// SP
+		case 2:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Obtener 7000 monedas al día durante 30 días.";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "comprar";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 monedas";
+			break;
+
+		// FR
+		case 3:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Obtenir 7000 pièces par jour pendant 30 jours.";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Acheter";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 pièces";
+			break;
+		
+		// RU
+		case 4:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Получить 7000 монет в день в течение 30 дней.";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "купить";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 монеты";
+			break;
+		
+		// ID
+		case 5:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Dapatkan 7000 koin setiap hari selama 30 hari.";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "membeli";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 koin";
+			break;
+		
+		// PT
+		case 6:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Get 7000 moedas por dia, durante 30 dias.";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "comprar";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 moedas";
+			break;
+		
+		// TH
+		case 7:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "ได้รับ 7000 เหรียญในชีวิตประจำวันเป็นเวลา 30 วัน";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "ซื้อ";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 เหรียญ";
+			break;
+
+		// LA
+		case 8:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Get (VII) coins dies ad XXX dies.";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "buy";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 Coins";
+			break;
+		
+		//ZH
+		case 9:
+			Panel_30DayPrompt.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "每天获得7000金币30天。";
+			Panel_30DayPrompt.transform.FindChild("buy_btn").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "购买";
+			Panel_30DayPrompt.transform.FindChild("bg").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "210000 硬币";
+			break;
+		}
+	}
+}
