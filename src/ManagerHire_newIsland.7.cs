@@ -2,17 +2,8 @@ using UnityEngine;
 using Vectrosity;
 using TouchScript.PInvoke;
 using Prime31;
-public class ManagerHire_newIsland : MonoBehaviour
+public partial class ManagerHire_newIsland : MonoBehaviour
 {
-	 GameObject manager7;
-	GameObject manager7_notActivePrompt ;
-	GameObject manager8;
-	GameObject manager8_notActivePrompt;
-	public GameObject sry_panel;
-    GameObject manager9;
-    GameObject manager9_notActivePrompt;
-    GameObject manager10;
-    GameObject manager10_notActivePrompt;
 
 	void managerNotActiveLanguages(){
 		manager7_notActivePrompt.SetActive (true);

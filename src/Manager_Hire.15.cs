@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Manager_Hire : MonoBehaviour {
+public partial class Manager_Hire : MonoBehaviour {
 	private GameObject manager4_data;
 	private void manager4_upgrade_languages(){
 		GameObject manager4_upgradePrompt = manager4_data.transform.FindChild("upgradePrompt").gameObject;

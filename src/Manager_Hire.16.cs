@@ -1,8 +1,7 @@
 using UnityEngine;
 
-public class Manager_Hire : MonoBehaviour 
+public partial class Manager_Hire : MonoBehaviour 
 {
-	GameObject manager4_data;
 	GameObject manager5_data;
 	
 	 

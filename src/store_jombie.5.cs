@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class store_jombie : MonoBehaviour {
+public partial class store_jombie : MonoBehaviour {
 
 	/// <summary>
 	/// Buy_s the machine_language.

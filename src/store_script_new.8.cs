@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class store_script_new : MonoBehaviour
+public partial class store_script_new : MonoBehaviour
 {	
 	
 	public GameObject[] item_locks_mode2;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public class store_script_new : MonoBehaviour {
+public partial class store_script_new : MonoBehaviour {
 	
 
 	private GameObject prompt_indication;
