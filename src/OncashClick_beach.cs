@@ -245,7 +245,7 @@ public class OncashClick_beach : MonoBehaviour {
 		manager.xp_level = PlayerPrefs.GetInt ("xp_level");
 		manager.xp_value += temp2/2;
 		final_pos = ((manager.xp_value) / (500 * (manager.xp_level + 1))) * 100 - (50);
-		loadLevels.moveShine = true;
+		loadLevels_beach.moveShine = true;
 
 		yield return new WaitForSeconds (0.3f);
 		PlayerPrefs.SetFloat ("xp_value", manager.xp_value);

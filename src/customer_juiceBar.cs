@@ -384,7 +384,7 @@ public class customer_juiceBar : MonoBehaviour {
 	IEnumerator customerTymCounter(){
 		yield return new WaitForSeconds(0.1f);
 		if(currentTym>0){
-			if(!loadLevels_newIsland.isStoreOpenInGamePlay){
+			if(!loadLevels_juiceBar.isStoreOpenInGamePlay){
 				currentTym = currentTym - 1/customerWaitingTime;
 			}
 			

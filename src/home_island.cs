@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 
-public class home_island : MonoBehaviour {
+public partial class home : MonoBehaviour {
 	public static int currentDay = 0;
 	GameObject home_pg,mode1_pg,exit_pg,upperPrompt,calender;
 	public GameObject day_label;
@@ -37,6 +37,9 @@ public class home_island : MonoBehaviour {
 	public static int RemainingTime;
 	public GameObject loadingScr;
 	public static bool from_home;
+	public static bool isChangeLanguage;
+	GameObject mode1_panel_newIsland, upperPrompt_new;
+	float[] scroll_pos = new float[45];
 	int hours,mints,sec;
 	void Start(){
 		Screen.sleepTimeout = SleepTimeout.NeverSleep;

@@ -269,7 +269,7 @@ public class onCashClick_newIsland : MonoBehaviour {
 		manager.xp_level = PlayerPrefs.GetInt ("xp_level");
 		manager.xp_value += temp2 / 2;
 		final_pos = manager.xp_value / (500 * (manager.xp_level + 1)) * 100f - 50;
-		loadLevels.moveShine = true;
+		loadLevels_newIsland.moveShine = true;
 		yield return new WaitForSeconds(0.3f);
 		PlayerPrefs.SetFloat ("xp_value",manager.xp_value);
 		xp_current.GetComponent<UILabel> ().text = manager.xp_value.ToString ();

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class SetAllKeyPrefabs : MonoBehaviour {
+	public static bool isStopEverithing;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+using System.Collections;
+
+public class juiceGlassFunctionality : MonoBehaviour {
+	public bool isIceCounter;
+}

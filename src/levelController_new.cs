@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class levelController_new : MonoBehaviour {
+	public static int currentLevel;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+using System.Collections;
+
+public class omelette_newIsland : MonoBehaviour {
+	public bool selectPlate;
+}
