@@ -14,6 +14,7 @@ namespace UnityEngine
 		internal static bool buildingPrefab;
 		static bool loading;
 		static readonly List<Component> wakeLater = new List<Component>();
+		static readonly List<Component> filledLater = new List<Component>();
 		static readonly List<KeyValuePair<float, Action>> timers = new List<KeyValuePair<float, Action>>();
 		static string pendingLevel;
 
@@ -73,6 +74,8 @@ namespace UnityEngine
 			loading = true;
 			try { buildScene?.Invoke(name); }
 			finally { loading = false; }
+			foreach (Component c in filledLater) FillInspectorFields(c);
+			filledLater.Clear();
 			foreach (Component c in wakeLater.ToArray()) if (!c.destroyed && c.gameObject.activeInHierarchy) Guard(() => Wake(c));
 			wakeLater.Clear();
 		}
@@ -117,6 +120,13 @@ namespace UnityEngine
 		}
 
 		// ---------- life cycle ----------
+		// A script added to a scene object: its inspector fields are filled once the scene is built, then it wakes.
+		internal static void Added(Component c)
+		{
+			if (loading) filledLater.Add(c); else FillInspectorFields(c);
+			if (c.gameObject.activeInHierarchy) Wake(c);
+		}
+
 		internal static void Wake(Component c)
 		{
 			if (loading) { wakeLater.Add(c); return; }
@@ -261,6 +271,9 @@ namespace UnityEngine
 			GameObject src = original as GameObject ?? (original as Component)?.gameObject;
 			if (src == null) return original.ShallowCopy();
 			Dictionary<object, object> map = new Dictionary<object, object>();
+			if (src.isPrefab)
+				foreach (Transform t in Descendants(src.transform).ToList())
+					foreach (Component c in t.gameObject.components.ToList()) FillInspectorFields(c);
 			GameObject copy = CopyTree(src, null, map);
 			foreach (object v in map.Values.ToList())
 				if (v is Component c && !(v is Transform))
@@ -277,7 +290,6 @@ namespace UnityEngine
 
 		static GameObject CopyTree(GameObject src, Transform parent, Dictionary<object, object> map)
 		{
-			foreach (Component c in src.components) if (src.isPrefab && c is MonoBehaviour) FillInspectorFields(c);
 			GameObject g = new GameObject(parent == null ? src.name + "(Clone)" : src.name, false);
 			g.tag = src.tag;
 			g.self = src.self;

@@ -104,8 +104,7 @@ namespace UnityEngine
 			Component c = (Component)Activator.CreateInstance(type, true);
 			c.gameObject = this;
 			components.Add(c);
-			Engine.FillInspectorFields(c);
-			if (!isPrefab && activeInHierarchy) Engine.Wake(c);
+			if (!isPrefab) Engine.Added(c);
 			return c;
 		}
 
