@@ -46,6 +46,8 @@ public static class Tables
 		{ "newIsland_1", NewIslandRestaurant },
 		{ "store_newIsland", NewIslandStore },
 		{ "store_new", BreakfastStore },
+		{ "store_city", CityStore },
+		{ "cityRestaurant", CityRestaurant },
 	};
 
 	public static readonly Dictionary<string, Func<GameObject>> Prefabs = new Dictionary<string, Func<GameObject>>();
@@ -146,5 +148,28 @@ public static class Tables
 	// ---- the breakfast restaurant and the first (city) restaurant ----
 	static void BreakfastStore()
 	{
+		store_script_new store = Obj("Panel_store", typeof(store_script_new)).GetComponent<store_script_new>();
+		store.item_locks_mode1 = new GameObject[7];
+		store.item_locks_mode2 = new GameObject[7];
+		store.disableMode2Locks = new GameObject[4];
+		for (int i = 0; i < 7; i++)
+		{
+			store.item_locks_mode1[i] = Obj("locks_mode1/lock" + (i + 1));
+			store.item_locks_mode2[i] = Obj("locks_mode2/lock" + (i + 1));
+		}
+		for (int i = 0; i < 4; i++) store.disableMode2Locks[i] = Obj("disableMode2Locks/lock" + (i + 1));
+	}
+
+	// The city restaurant's store and level: the code loads neither, so they are named after the other islands'.
+	static void CityStore()
+	{
+		Obj("SoundController1", typeof(SoundController));
+		Obj("levelController", typeof(levelController));
+		Obj("Panel_store", typeof(storeScript));
+	}
+
+	static void CityRestaurant()
+	{
+		Obj("levelLoader", typeof(loadLevels));
 	}
 }

@@ -2,6 +2,32 @@ using UnityEngine;
 
 public partial class loadLevels : MonoBehaviour {
 
+	public static bool moveShine = false;
+	private GameObject levelFailedPrompt, rateUs_prompt, scoreMultiPlier_prompt, panel_tut, tut_inGame;
+
+	void Start()
+	{
+		moveShine = false;
+		panel_tut = GameObject.Find("panel_tut");
+		mode1_panelTut_language();
+		mode2_panel_tut_language();
+		tut_inGame_language();
+		tymBar_tut_language();
+		total_and_current_language();
+
+		rateUs_prompt = GameObject.Find("Panel_rate_us");
+		rateUs_panel_language();
+		rateUs_prompt.SetActive(false);
+
+		scoreMultiPlier_prompt = GameObject.Find("UI Root/scoreMultiPlier_prompt");
+		scoreMultiplierPrompt_language();
+		scoreMultiPlier_prompt.SetActive(false);
+
+		levelFailedPrompt = GameObject.Find("levelFailedPrompt");
+		level_failed_language();
+		levelFailedPrompt.SetActive(false);
+	}
+
 	private void level_failed_language(){
 		switch(PlayerPrefs.GetInt("selectLanguage")){
 		case 1: //english

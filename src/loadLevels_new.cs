@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class loadLevels_new : MonoBehaviour
 {
+	public static int lastModeLoaded;
+	private GameObject scoreMultiPlier_prompt;
+
 	/// <summary>
 	///scoreMultiplierPrompt_language
 	/// </summary>

@@ -428,4 +428,157 @@ public partial class storeScript : MonoBehaviour {
 		}
 	}
 
+	
+	void pizzaTopings_language()
+	{
+		GameObject itemPanel = GameObject.Find("pizza_toppings");
+		switch(PlayerPrefs.GetInt("selectLanguage"))
+		{
+		case 1:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomato+Bell pepper+Olive";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomato";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomato+bell pepper";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "Free";
+			}
+			break;
+		case 2:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomate+pimiento+aceituna";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomate";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomate+pimiento";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "gratis";
+			}
+			break;
+		case 3:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomate+poivron+olive";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomate";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "Tomate+poivron";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "libre";
+			}
+			break;
+		case 4:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "помидор+перец+оливки";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "помидор";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "помидор+перец";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "свободно";
+			}
+			break;
+		case 5:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "tomat+paprika+zaitun";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "tomat";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "tomat+paprika";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "gratis";
+			}
+			break;
+		case 6:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "tomate+pimentão+azeitona";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "tomate";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "tomate+pimentão";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "livres";
+			}
+			break;
+		case 7:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "มะเขือเทศ+พริกหยวก+มะกอก";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "มะเขือเทศ";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "มะเขือเทศ+พริกหยวก";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "ฟรี";
+			}
+			break;
+		case 8:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "lycopersicum+piper+oliva";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "lycopersicum";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "lycopersicum+piper";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "Liber";
+			}
+			break;
+		case 9:
+			itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "番茄+甜椒+橄榄";
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 1)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "番茄";
+			}
+			if(PlayerPrefs.GetInt("pizzaTopingNo") == 2)
+			{
+				itemPanel.transform.FindChild("description").gameObject.GetComponent<UILabel>().text = "番茄+甜椒";
+			}
+			
+			if(PlayerPrefsX.GetBool("isFreeUpgrade"))
+			{
+				itemPanel.transform.FindChild("upgradeBtn").gameObject.transform.FindChild("amount").gameObject.GetComponent<UILabel>().text = "自由";
+			}
+			break;
+		}
+	}
+
 }

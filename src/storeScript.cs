@@ -1,6 +1,83 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class storeScript : MonoBehaviour {
+
+	private GameObject Panel_30DayPrompt, free_store_prompt, Panel_dailyCoinBlast, multiplier_prompt_3x, sry_panel2, scoreMultiPlier_prompt;
+	private GameObject foodBtn, crockeryBtn, machineBtn, cash_lbl, prompt4, sryPrompt;
+	public Sprite aluChese_img, aluCheeseLattuse_img, pizzaTomOlive_img, pizzaTomOliveOnion_img, pizzaTomOliveOnionbell_img;
+	private int decreasingValue;
+
+	void Start()
+	{
+		sry_panel2 = GameObject.Find("sry_panel2");
+		sry_panel2_language();
+		sry_panel2.SetActive(false);
+
+		free_store_prompt = GameObject.Find("free_store_prompt");
+		free_store_prompt_language();
+		free_store_prompt.SetActive(false);
+
+		Panel_dailyCoinBlast = GameObject.Find("Panel_dailyCoinBlast");
+		Panel_dailyCoinBlast_language();
+		Panel_dailyCoinBlast.SetActive(false);
+
+		multiplier_prompt_3x = GameObject.Find("3x_multiplier_prompt");
+		multiplier_prompt_3x_language();
+		multiplier_prompt_3x.SetActive(false);
+
+		Panel_30DayPrompt = GameObject.Find("Panel_30DayPrompt");
+		panel_30DayPrompt_language();
+		Panel_30DayPrompt.SetActive(false);
+
+		scoreMultiPlier_prompt = GameObject.Find("scoreMultiPlier_prompt1");
+		scoreMultiplierPrompt_language();
+		scoreMultiPlier_prompt.SetActive(false);
+
+		foodBtn = GameObject.Find("food_btn");
+		crockeryBtn = GameObject.Find("crockery_btn");
+		machineBtn = GameObject.Find("Machine_btn");
+		mainBtns_language();
+
+		sryPrompt = GameObject.Find("sry_panel");
+		sryPrompt.SetActive(false);
+		prompt4 = GameObject.Find("prompt4");
+
+		cash_lbl = GameObject.Find("total_cash1");
+		manager.totalCash = PlayerPrefs.GetInt("Total_Cash");
+		cash_lbl.GetComponent<UILabel>().text = manager.totalCash.ToString();
+
+		if(!PlayerPrefs.HasKey("pizzaTopingNo"))
+		{
+			PlayerPrefs.SetInt("pizzaTopingNo", 1);
+		}
+		burger_filling_language();
+		pizzaTopings_language();
+		machine_items_Language();
+	}
+
+	IEnumerator coinDecrement_routine()
+	{
+		int vari = manager.totalCash;
+		int temp = 0;
+		while (temp < 10)
+		{
+			yield return new WaitForSeconds(0f);
+			vari -= decreasingValue / 10;
+			cash_lbl.GetComponent<UILabel>().text = vari.ToString();
+			temp++;
+		}
+		cash_lbl.GetComponent<UILabel>().text = PlayerPrefs.GetInt("Total_Cash").ToString();
+		StopCoroutine("coinDecrement_routine");
+	}
+
+	IEnumerator prompt4_anim()
+	{
+		yield return new WaitForSeconds(0.5f);
+		prompt4.GetComponent<Animator>().enabled = false;
+		prompt4.SetActive(false);
+		StopCoroutine("prompt4_anim");
+	}
 
 	void sry_panel2_language()
 	{

@@ -6,6 +6,60 @@ public partial class store_script_new : MonoBehaviour {
 
 	private GameObject prompt_indication;
 	private GameObject prompt_indication2;
+	private GameObject sryPrompt, buyCashPrompt, Panel_30DayPrompt, free_store_prompt, multiplier_prompt_3x, Panel_dailyCoinBlast, sry_panel2, scoreMultiPlier_prompt;
+	private GameObject foodBtn, tableBtn, machineBtn, Score_multplier_btn;
+	public Sprite coinMulti_eng, coinMulti_spanish, coinMulti_french, coinMulti_russian, coinMulti_indo, coinMulti_port, coinMulti_thai, coinMulti_latin, coinMulti_china;
+	public GameObject[] item_locks_mode1, disableMode2Locks;
+
+	void Start()
+	{
+		sry_panel2 = GameObject.Find("sry_panel2");
+		sry_panel2_language();
+		sry_panel2.SetActive(false);
+		multiplier_prompt_3x = GameObject.Find("3x_multiplier_prompt");
+		multiplier_prompt_3x_language();
+		multiplier_prompt_3x.SetActive(false);
+		free_store_prompt = GameObject.Find("free_store_prompt");
+		free_store_prompt_language();
+		free_store_prompt.SetActive(false);
+		Panel_30DayPrompt = GameObject.Find("Panel_30DayPrompt");
+		panel_30DayPrompt_language();
+		Panel_30DayPrompt.SetActive(false);
+		Panel_dailyCoinBlast = GameObject.Find("Panel_dailyCoinBlast");
+		Panel_dailyCoinBlast_language();
+		Panel_dailyCoinBlast.SetActive(false);
+		prompt_indication = GameObject.Find("prompt_indication");
+		prompt_indication2 = GameObject.Find("prompt_indication2");
+		prompt_indication2.SetActive(false);
+		prompt_indication.SetActive(false);
+
+		foodBtn = GameObject.Find("food_btn");
+		tableBtn = GameObject.Find("Table_btn");
+		machineBtn = GameObject.Find("Machine_btn");
+		mainBtns_language();
+		sryPrompt = GameObject.Find("sry_panel");
+		sryPrompt_language();
+		sryPrompt.SetActive(false);
+		buyCashPrompt = GameObject.Find("buyCashPrompt");
+		buyCashPrompt_language();
+		buyCashPrompt.SetActive(false);
+		scoreMultiPlier_prompt = GameObject.Find("scoreMultiPlier_prompt1");
+		scoreMultiplierPrompt_language();
+		scoreMultiPlier_prompt.SetActive(false);
+		Score_multplier_btn = GameObject.Find("Score_multplier_btn");
+		coinmulitplier_language();
+
+		initialValues_food_language();
+		Upgrade_CoffeeMachine2_language();
+		table_prompt_language();
+		lockedScreenMode1_language();
+		lockedScreenMode2_language();
+
+		if(loadLevels_new.lastModeLoaded == 1 || loadLevels_new.lastModeLoaded == 2)
+		{
+			StartCoroutine("prompt_indication_enter");
+		}
+	}
 
 
 	IEnumerator prompt_indication_enter()
