@@ -68,7 +68,8 @@ public class Player
 		MonoBehaviour target = Engine.Scripts().FirstOrDefault(m => m.GetType().Name == script);
 		if (target == null) { o.AppendLine("no " + script + " in " + Engine.loadedLevelName); return; }
 		UIButtonMessage.BtnName = button;
-		Engine.Guard(() => Engine.CallByName(target, method, null));
+		// NGUI's UIButtonMessage sends the pressed button's object with its message
+		Engine.Guard(() => Engine.CallByName(target, method, button == null ? null : Object(button)));
 		Engine.Frame();
 		o.AppendLine("scene " + Engine.loadedLevelName);
 	}
