@@ -73,6 +73,30 @@ public static class Tables
 
 	static void HomeExtras()
 	{
+		// also placed by Home()
+		gamelogic_engine engine = Obj("Engine", typeof(gamelogic_engine)).GetComponent<gamelogic_engine>();
+		// also placed by Home()
+		Obj("SoundController1", typeof(SoundController));
+		// the achievement list is empty (as Unity leaves serialized arrays) until Google Play Games sends it
+		engine.achievement_str = engine.achieve_str_name = engine.achieve_des = new string[0];
+		engine.achieve_str_inc_not = engine.achieve_str_complete = new string[0];
+		engine.achieve_str_inc_state = engine.achieve_str_inc_state_total = new string[0];
+
+		// the daily bonus prompt and the home cash label, as the extras' fields point at them
+		GameObject dailyPanel = GameObject.Find("Panel_dailyBonus_new"), cash = GameObject.Find("homeCoinLabel");
+		thief_handling thief = Obj("thief_handling", typeof(thief_handling)).GetComponent<thief_handling>();
+		thief.dailyBonusPromot = dailyPanel;
+		thief.home_coinLbl = cash;
+		shipAnim_handling ship = Obj("THIEF", typeof(shipAnim_handling)).GetComponent<shipAnim_handling>();
+		ship.ship = GameObject.Find("THIEF/THIEF_ship");
+		ship.ship_wave = GameObject.Find("THIEF/ship_wave");
+		ship.ship_wave1 = GameObject.Find("THIEF/ship_wave1");
+		ship.coin_ = GameObject.Find("coin_thief");
+		ship.dailybonus = dailyPanel;
+		Obj("THIEF_tut", typeof(ship_animTut)).GetComponent<ship_animTut>().ship = GameObject.Find("THIEF_tut/THIEF_ship");
+		Obj("Achievements", typeof(Achievements)).GetComponent<Achievements>().totalCoinLabel = cash;
+		Obj("AdColony", typeof(AdColonyManager), typeof(testfile));
+		Obj("videoAd", typeof(AdCoVideoAdCalling)).GetComponent<AdCoVideoAdCalling>().homeCoinsLbl = cash;
 	}
 
 	static void HomeNewIslandPanel()

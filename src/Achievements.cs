@@ -59,6 +59,9 @@ public class Achievements : MonoBehaviour
 		if(!PlayerPrefs.HasKey("completeDays_Time")){
 			PlayerPrefs.SetString("completeDays_Time",DateTime.Now.ToBinary().ToString());
 		}
+		if(!PlayerPrefs.HasKey("instalationsTime_new")){
+			PlayerPrefs.SetString("instalationsTime_new",DateTime.Now.ToBinary().ToString());
+		}
 		if(!PlayerPrefs.HasKey("completeDaysCount")){
 			PlayerPrefs.SetInt("completeDaysCount",0);
 		}
