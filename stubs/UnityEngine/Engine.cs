@@ -100,11 +100,12 @@ namespace UnityEngine
 			return AllObjects().SelectMany(g => g.components.OfType<MonoBehaviour>());
 		}
 
-		// The scene's object at this path, or null (for the host's inspection commands).
+		// The scene's object at this path, or null (for the host's inspection commands); of same-named roots, an active one.
 		public static GameObject Lookup(string path)
 		{
 			string[] parts = path.TrimStart('/').Split('/');
-			GameObject g = roots.Find(t => t.name == parts[0] && !t.destroyed)?.gameObject ?? AllObjects().FirstOrDefault(o => o.name == parts[0]);
+			GameObject g = (roots.Find(t => t.name == parts[0] && !t.destroyed && t.gameObject.self) ?? roots.Find(t => t.name == parts[0] && !t.destroyed))?.gameObject
+				?? AllObjects().FirstOrDefault(o => o.name == parts[0]);
 			for (int i = 1; i < parts.Length && g != null; i++)
 				g = g.transform.children.Find(c => c.name == parts[i] && !c.destroyed)?.gameObject;
 			return g;
