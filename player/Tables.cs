@@ -99,18 +99,128 @@ public static class Tables
 	// ---- beach ----
 	static void BeachLevelScreen()
 	{
+		Obj("SoundController1", typeof(SoundController));
+		Obj("beachKeys", typeof(levelController_beach), typeof(setAllKeys_beach));
+		Obj("UI Root", typeof(beachLevelScreen));
 	}
 
 	static void BeachRestaurant()
 	{
+		Obj("SoundController1", typeof(SoundController));
+		Obj("levelLoader", typeof(beachDataEntry), typeof(itemPriceBeach), typeof(loadLevels_beach));
+		Obj("customerGenerator", typeof(customer_generatorBeach));
+		foreach (string place in new[] { "customer1", "customer2", "customer3", "customer4", "customer2_1", "customer2_2", "customer3_1", "customer3_2", "customer3_3" })
+			Obj(place).tag = "empty";
+
+		// the kitchen: plates, pans and tandoor (shown from level 2), coconuts, sauces and ready foods (their sources sit
+		// under toppings, so that a command names the sauce or food made, which takes its source's name), juice dispensers
+		Obj("generatePlate1", typeof(generatePlates_beach));
+		Obj("generatePlate2", typeof(generatePlates_beach));
+		foreach (string pos in new[] { "generatePlate1/platePos1", "generatePlate1/platePos2", "generatePlate1/platePos3", "generatePlate1/platePos4", "generatePlate2/platePos1", "generatePlate2/platePos2", "mainFoodsaving/notBurningPlace1", "mainFoodsaving/notBurningPlace2" })
+			Obj(pos).tag = "empty";
+		Obj("fish_bowl", typeof(mainFoodCooking));
+		GameObject crab = Obj("crap_bowl", typeof(mainFoodCooking)), prawn = Obj("prowns_bowl", typeof(mainFoodCooking));
+		GameObject turkey = Obj("tandoor_data/chiken_raw", typeof(mainFoodCooking)), tuna = Obj("tandoor_data/fish_raw", typeof(mainFoodCooking));
+		Obj("coconuts_data", typeof(generateMainToppings));
+		GameObject[] toppings = new GameObject[8];
+		string[] toppingNames = { "white_sas", "red_sas", "yellow_sas", "white_mint_sas", "green_sas", "egg", "sandwitch", "fruits" };
+		for (int i = 0; i < toppings.Length; i++) toppings[i] = Obj("toppings/" + toppingNames[i], typeof(generateMainToppings));
+		foreach (string juice in new[] { "JuiceData/juice1", "JuiceData/juice2", "JuiceData/juice3" }) Obj(juice, typeof(juiceMaking));
+
+		hideItems_beach hide = Obj("hideItems", typeof(hideItems_beach)).GetComponent<hideItems_beach>();
+		hide.whiteSas = toppings[0]; hide.redSas = toppings[1]; hide.YellowSas = toppings[2]; hide.whiteMintSas = toppings[3]; hide.greenSas = toppings[4];
+		hide.pudding1 = toppings[5]; hide.pudding2 = toppings[6]; hide.pudding3 = toppings[7];
+		hide.crabs = crab; hide.prowns = prawn; hide.chiken = turkey; hide.tonaFish = tuna;
+
+		// the in-game store, with the locks of the 12 items that open with the levels
+		store_beach store = Obj("Panel_store", typeof(store_beach), typeof(store_language_beach)).GetComponent<store_beach>();
+		store.item_locks_beach = new GameObject[12];
+		for (int i = 0; i < 12; i++) store.item_locks_beach[i] = Obj("Window_Panel_Food/itemLock" + (i + 1));
 	}
 
 	static void BeachStore()
 	{
+		Obj("SoundController1", typeof(SoundController));
+		Obj("beachKeys", typeof(setAllKeys_beach));
+		store_beach store = Obj("Panel_store", typeof(store_beach), typeof(store_language_beach)).GetComponent<store_beach>();
+		store.item_locks_beach = new GameObject[12];
+		for (int i = 0; i < 12; i++) store.item_locks_beach[i] = Obj("Window_Panel_Food/itemLock" + (i + 1));
 	}
 
 	static void BeachPrefabs()
 	{
+		// customers: the order (its items and a time bar are added to it), the figure, the payment left on the table
+		for (int n = 1; n <= 10; n++)
+			Prefab("Prefabs/customer" + n, g =>
+			{
+				g.tag = "customer";
+				g.AddComponent(typeof(customer_beach));
+				Child(g, "order", typeof(customerOrder_beach));
+				Child(g, "customerImg", typeof(customer_animationsBeach));
+				Child(g, "customerPayment", typeof(OncashClick_beach)).tag = "cash";
+			});
+		Prefab("HealthBar1/BaseHealthBar", g => Child(g, "bar")); // its first child is scaled
+
+		// the 39 items a customer can order, in beachDataEntry's order: a plate is named main item + sauces, the rest by their tag
+		string[] plateSauces = { "", "+red_sas", "+red_sas+white_sas", "+white_sas", "+yellow_sas", "+yellow_sas+red_sas", "+yellow_sas+red_sas+white_sas", "+yellow_sas+white_sas" };
+		string[] plate2Sauces = { "", "+green_sas", "+green_sas+whiteMint_sas", "+whiteMint_sas" };
+		List<string> items = new List<string>();
+		foreach (string main in new[] { "crap", "fish" }) foreach (string sauces in plateSauces) items.Add(main + sauces);
+		foreach (string main in new[] { "fishTona", "meat" }) foreach (string sauces in plate2Sauces) items.Add(main + sauces);
+		foreach (string sauces in plateSauces) items.Add("prown" + sauces);
+		string[][] others =
+		{
+			new[] { "coco", "order+coco" }, new[] { "egg", "order+boilEgg" }, new[] { "fruits", "order+cupcake" }, new[] { "sandwich", "order+cookie" },
+			new[] { "juice1", "order+juice1" }, new[] { "juice2", "order+juice2" }, new[] { "juice3", "order+juice3" },
+		};
+		Dictionary<string, string> tags = new Dictionary<string, string>();
+		foreach (string item in items) tags[item] = "order";
+		foreach (string[] o in others) { items.Add(o[0]); tags[o[0]] = o[1]; }
+		Prefab("allItems_beach", g => { foreach (string item in items) Child(g, item); });
+		foreach (string item in items) Prefab("orderItems_beach/" + item, g => g.tag = tags[item]);
+
+		// plates: the main item goes to mainPos, each sauce to the child of its name
+		Prefab("plate_beach", g =>
+		{
+			g.tag = "plate1_beach";
+			g.AddComponent(typeof(plateFunctionality_beach));
+			foreach (string slot in new[] { "mainPos", "white_sas", "red_sas", "yellow_sas" }) Child(g, slot).tag = "empty";
+		});
+		Prefab("plate2_beach", g =>
+		{
+			g.tag = "plate2_beach";
+			g.AddComponent(typeof(plateFunctionality_beach));
+			foreach (string slot in new[] { "mainPos", "whiteMint_sas", "green_sas" }) Child(g, slot).tag = "empty";
+		});
+
+		// what the kitchen makes: pan (1) and tandoor (2) items, sauces for plate (2) and plate2 (3), coconut and ready foods (1), juices
+		foreach (string item in new[] { "fish", "crap", "prown", "meat", "fishTona" })
+		{
+			int type = item == "meat" || item == "fishTona" ? 2 : 1;
+			Prefab("cookingItems/" + item, g => g.AddComponent<mainItemsFunctionality>().meatType = type);
+		}
+		string[][] toppings =
+		{
+			new[] { "whiteSas", "2", "Untagged" }, new[] { "redSas", "2", "Untagged" }, new[] { "yellowSas", "2", "Untagged" },
+			new[] { "whitemintSas", "3", "Untagged" }, new[] { "greenSas", "3", "Untagged" },
+			new[] { "coco", "1", "order+coco" }, new[] { "egg", "1", "order+boilEgg" }, new[] { "sandwitch", "1", "order+cookie" }, new[] { "fruits", "1", "order+cupcake" },
+		};
+		foreach (string[] t in toppings)
+			Prefab("cookingItems/" + t[0], g =>
+			{
+				g.tag = t[2];
+				g.AddComponent<mainToppingsFunctionality>().toppingType = int.Parse(t[1]);
+			});
+		for (int n = 1; n <= 3; n++)
+		{
+			string tag = "order+juice" + n;
+			Prefab("cookingItems/juice" + n + "Glass", g =>
+			{
+				g.tag = tag;
+				g.AddComponent(typeof(juiceFunctionality_beach));
+				Child(g, "fill", typeof(fill_anim));
+			});
+		}
 	}
 
 	// ---- zombie (jombie) ----
