@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using UnityEngine;
 
 public class Player
@@ -33,10 +34,12 @@ public class Player
 	// Runs one command line and returns what it prints.
 	public string Run(string line)
 	{
-		string[] a = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+		// words, or "quoted words" for a path with spaces (UI Root/...)
+		string[] a = Regex.Matches(line, "\"[^\"]*\"|\\S+").Select(m => m.Value.Trim('"')).ToArray();
 		StringBuilder o = new StringBuilder();
 		Engine.errors.Clear();
 		if (a.Length == 0) return "";
+		int loads = Engine.loads;
 		switch (a[0])
 		{
 			case "load": Engine.Load(a[1]); Engine.Frame(); o.AppendLine("scene " + Engine.loadedLevelName); break;
@@ -52,6 +55,8 @@ public class Player
 			case "send": Send(a[1], a[2], a.Length > 3 ? string.Join(" ", a.Skip(3)) : null, o); break;
 			default: o.AppendLine("unknown command: " + a[0]); break;
 		}
+		// a scene loaded at the end of the command's last frame: its scripts start before the next command
+		if (Engine.loads != loads && a[0] != "load") Engine.Frame();
 		foreach (string e in Engine.errors) o.AppendLine("error: " + e);
 		return o.ToString();
 	}
@@ -128,7 +133,7 @@ public class Player
 			int i; float f;
 			if (int.TryParse(v, NumberStyles.Integer, CultureInfo.InvariantCulture, out i)) PlayerPrefs.SetInt(a[1], i);
 			else if (v.Contains('.') && float.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out f)) PlayerPrefs.SetFloat(a[1], f);
-			else PlayerPrefs.SetString(a[1], v.Trim('"'));
+			else PlayerPrefs.SetString(a[1], v);
 			PlayerPrefs.Flush();
 		}
 		o.AppendLine(PlayerPrefs.Describe(a[1]) ?? "(none)");

@@ -63,6 +63,7 @@ namespace UnityEngine
 
 		// ---------- scenes ----------
 		public static string loadedLevelName = "";
+		public static int loads;
 		internal static void RequestLoad(string name) { pendingLevel = name; }
 
 		public static void Load(string name)
@@ -71,6 +72,7 @@ namespace UnityEngine
 			roots.Clear();
 			timers.Clear();
 			loadedLevelName = name;
+			loads++;
 			loading = true;
 			try { buildScene?.Invoke(name); }
 			finally { loading = false; }
