@@ -62,6 +62,11 @@ public static class Tables
 	static void Home()
 	{
 		Obj("dailyBonus", typeof(daily_bonus_new));
+		Obj("Engine", typeof(gamelogic_engine));
+		Obj("SoundController1", typeof(SoundController));
+		Obj("StoreManager", typeof(StoreManagerScript));
+		Obj("homeScript", typeof(home));
+		Obj("homeNewIsland", typeof(home_newIsland)).GetComponent<home_newIsland>().home_pg = GameObject.Find("home");
 		HomeManagers();
 		HomeExtras();
 		HomeNewIslandPanel();

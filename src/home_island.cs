@@ -88,6 +88,10 @@ public partial class home : MonoBehaviour {
 		buyCashPrompt.SetActive (false);
 		sry_panel2 = GameObject.Find("sry_panel2");
 		sry_panel2.SetActive (false);
+		scoreMultiplierPrompt_language ();
+		sry_panel2_language ();
+		mode1_panel_newIsland = GameObject.Find ("mode1_panel_newIsland");
+		upperPrompt_new = GameObject.Find ("upperPrompt_new");
 
 		soundHandler = GameObject.Find ("SoundController1");
 		if (!gamelogic_engine.isBGSound) {
@@ -560,6 +564,13 @@ public partial class home : MonoBehaviour {
 			settingPrompt.SetActive (false);	
 		}
 	}
+	void language_btn(){
+		SoundController.Static.Play_btnSound();
+		PlayerPrefs.SetInt ("selectLanguage", int.Parse (UIButtonMessage.BtnName));
+		isChangeLanguage = true;
+		scoreMultiplierPrompt_language ();
+		sry_panel2_language ();
+	}
 	IEnumerator scale_inOut(){
 		yield return new WaitForSeconds(0.0f);
 		settingPrompt.transform.FindChild("sound").gameObject.SetActive(true);
@@ -663,70 +674,70 @@ public partial class home : MonoBehaviour {
 	void buyCash1(){
 		
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbmpack1","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.pack1","payload that gets stored and returned");
 	}
 	void buyCash2(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.pack2","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.pack2","payload that gets stored and returned");
 	}
 	void buyCash3(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.pack3","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.pack3","payload that gets stored and returned");
 	}
 	void buyCash4(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.pack4","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.pack4","payload that gets stored and returned");
 	}
 	void buyCash5(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.pack5","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.pack5","payload that gets stored and returned");
 	}
 	void buyCash6(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.removeads","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.removeads","payload that gets stored and returned");
 	}
 	void buyCash7(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.pack6","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.pack6","payload that gets stored and returned");
 	}
 	void buyCash8(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.pack7","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.pack7","payload that gets stored and returned");
 	}
 	void x_2_btn(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.2xmultiplierpack","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.2xmultiplierpack","payload that gets stored and returned");
 	}
 	void x_3_btn(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.3xmultiplierpack","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.3xmultiplierpack","payload that gets stored and returned");
 	}
 	void x_5_btn(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.5xmultiplierpack","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.5xmultiplierpack","payload that gets stored and returned");
 	}
 	void x_10_btn(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.10xmultiplierpack","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.10xmultiplierpack","payload that gets stored and returned");
 	}
 	void x_50_btn(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.50xmultiplier","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.50xmultiplierpack","payload that gets stored and returned");
 	}
 	void x_100_btn(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.100xmultiplierpack","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.100xmultiplierpack","payload that gets stored and returned");
 	}
 	void coin_blast(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.coinblast","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.coinblast","payload that gets stored and returned");
 	}
 	
 	void ConsumeMultipleProducts()
 	{
 		var skus = new string[]
 		{
-			"crazygames.games.rbmpack1","crazygames.games.rbm.pack2","crazygames.games.rbm.pack3","crazygames.games.rbm.pack4","crazygames.games.rbm.pack5", "crazygames.games.rbm.removeads", "crazygames.games.rbm.pepypizaza", "crazygames.games.rbm.burizzapoint", "crazygames.games.rbm.2xmultiplierpack","crazygames.games.rbm.3xmultiplierpack", "crazygames.games.rbm.5xmultiplierpack", "crazygames.games.rbm.10xmultiplierpack","crazygames.games.rbm.50xmultiplier", "crazygames.games.rbm.100xmultiplierpack", "crazygames.games.rbm.pack6", "crazygames.games.rbm.pack7", "crazygames.games.rbm.coinblast"
+			"crazygames.games.rm.pack1","crazygames.games.rm.pack2","crazygames.games.rm.pack3","crazygames.games.rm.pack4","crazygames.games.rm.pack5", "crazygames.games.rm.removeads", "crazygames.games.rm.pepypizaza", "crazygames.games.rm.burizzapoint", "crazygames.games.rm.2xmultiplierpack","crazygames.games.rm.3xmultiplierpack", "crazygames.games.rm.5xmultiplierpack", "crazygames.games.rm.10xmultiplierpack","crazygames.games.rm.50xmultiplierpack", "crazygames.games.rm.100xmultiplierpack", "crazygames.games.rm.pack6", "crazygames.games.rm.pack7", "crazygames.games.rm.coinblast"
 		};
 		Prime31.GoogleIAB.consumeProducts(skus);
 	}
@@ -822,13 +833,13 @@ public partial class home : MonoBehaviour {
 	}
 	void buy_free_store(){
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.freestore","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.freestore","payload that gets stored and returned");
 		free_store_prompt.SetActive (false);
 	}
 	void multiplier_3x_buy(){
 		multiplier_3x_prompt.SetActive (false);
 		ConsumeMultipleProducts();
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.3xmultiplieronce","payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.3xmultiplieronce","payload that gets stored and returned");
 	}
 	void multiplier3X_btn(){
 		multiplier_3x_prompt.SetActive (true);

@@ -518,7 +518,7 @@ public class home_newIsland : MonoBehaviour
             PlayerPrefsX.SetBool("isModeUnlock_juiceBar", true);
             PlayerPrefs.SetInt("Total_Cash", PlayerPrefs.GetInt("Total_Cash") - 5000);
 
-            total_cash_new.GetComponent<UILabel>().text = manager.totalCash.ToString();
+            total_cash_new.GetComponent<UILabel>().text = PlayerPrefs.GetInt("Total_Cash").ToString();
             home_pg.transform.FindChild("NewHome_data").transform.FindChild("forSalePromptJuiceBar").gameObject.SetActive(false);
             mode2_juiceBtn.transform.FindChild("forSale").gameObject.SetActive(false);
 
