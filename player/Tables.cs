@@ -63,8 +63,10 @@ public static class Tables
 	// ---- home (the first scene): its own scripts, then each part's objects ----
 	static void Home()
 	{
-		Obj("dailyBonus", typeof(daily_bonus_new));
+		Obj("dailyBonus", typeof(daily_bonus_new)).GetComponent<daily_bonus_new>().homeCoinLabel = GameObject.Find("total_cash");
 		Obj("Engine", typeof(gamelogic_engine));
+		// the islands' keys and level controllers run on home, before their level screens and stores
+		Obj("beachKeys", typeof(levelController_beach), typeof(setAllKeys_beach));
 		Obj("SoundController1", typeof(SoundController));
 		Obj("StoreManager", typeof(StoreManagerScript));
 		Obj("homeScript", typeof(home));
@@ -80,17 +82,14 @@ public static class Tables
 
 	static void HomeExtras()
 	{
-		// also placed by Home()
-		gamelogic_engine engine = Obj("Engine", typeof(gamelogic_engine)).GetComponent<gamelogic_engine>();
-		// also placed by Home()
-		Obj("SoundController1", typeof(SoundController));
+		gamelogic_engine engine = GameObject.Find("Engine").GetComponent<gamelogic_engine>();
 		// the achievement list is empty (as Unity leaves serialized arrays) until Google Play Games sends it
 		engine.achievement_str = engine.achieve_str_name = engine.achieve_des = new string[0];
 		engine.achieve_str_inc_not = engine.achieve_str_complete = new string[0];
 		engine.achieve_str_inc_state = engine.achieve_str_inc_state_total = new string[0];
 
 		// the daily bonus prompt and the home cash label, as the extras' fields point at them
-		GameObject dailyPanel = GameObject.Find("Panel_dailyBonus_new"), cash = GameObject.Find("homeCoinLabel");
+		GameObject dailyPanel = GameObject.Find("Panel_dailyBonus_new"), cash = GameObject.Find("total_cash");
 		thief_handling thief = Obj("thief_handling", typeof(thief_handling)).GetComponent<thief_handling>();
 		thief.dailyBonusPromot = dailyPanel;
 		thief.home_coinLbl = cash;

@@ -11,7 +11,7 @@ public class DailyBonusTests
 		s.Run("click daily_bonus_new singleClaimBtn");
 		Assert.Equal(50, s.Pref("Total_Cash"));
 		Assert.Equal(50, s.Pref("dailyBonusCoinCount"));
-		Assert.Equal("50", s.Run("label homeCoinLabel"));
+		Assert.Equal("50", s.Run("label total_cash"));
 		s.Run("load home");
 		Assert.Equal("false", s.Run("active Panel_dailyBonus_new"));
 	}

@@ -85,7 +85,7 @@ public class HomeExtrasTests
 			Assert.Equal("20/100", s.Run("label achievement1/incremental"));
 			s.Run("click Achievements achievementClaimBtn achievement0/claimBtn");
 			Assert.Equal(150, s.Pref("Total_Cash"));
-			Assert.Equal("150", s.Run("label homeCoinLabel"));
+			Assert.Equal("150", s.Run("label total_cash"));
 			s.Run("click Achievements closeAchievementPrompt", list);
 			Assert.Equal("(none)", s.Run("active achievement0"));
 			Assert.Equal("true", s.Run("active achievement1"));
@@ -114,7 +114,7 @@ public class HomeExtrasTests
 		Assert.Equal("100", s.Run("label VideoAddCongoPrompt/videoBg/videoAmount"));
 		s.Run("click AdCoVideoAdCalling videoOkyBtn");
 		Assert.Equal(140, s.Pref("Total_Cash"));
-		Assert.Equal("140", s.Run("label homeCoinLabel"));
+		Assert.Equal("140", s.Run("label total_cash"));
 		Assert.Equal("false", s.Run("active VideoAddCongoPrompt"));
 	}
 }
