@@ -96,6 +96,7 @@ public class Player
 		foreach (string m in new[] { "OnCollisionEnter", "OnCollisionStay" })
 		{
 			Message(g, m, new Collision(t));
+			foreach (Transform c in g.transform) Message(c.gameObject, m, new Collision(t)); // its child colliders touch too
 			Message(t, m, new Collision(g));
 		}
 		Message(g, "OnMouseUp", null);
