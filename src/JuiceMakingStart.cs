@@ -6,6 +6,7 @@ public class JuiceMakingStart : MonoBehaviour {
 	public GameObject redMachine, organeMachine, BlueMachine;
 	int juice_counter;
 	public GameObject orangeDropAnim,anarDropingAnim,berryDropingAnim;
+	public GameObject kiwiShake_mixer, strawberryShake_mixer, chocoShake_mixer;
 	public AudioClip AD8, AD6,AD4,AD3;
 
 	// Use this for initialization
@@ -41,6 +42,31 @@ public class JuiceMakingStart : MonoBehaviour {
 				BlueMachine.transform.FindChild("berry_juice").gameObject.tag = "filled";
 				StartCoroutine ("berryMakingStart");
 			}
+
+			//shakes
+			else if (transform.name == "shakeGreenRaw" && kiwiShake_mixer.transform.FindChild ("kiwi_shack").gameObject.tag == "empty") {
+				//if shake tutorial level ,then start tutorial sequence
+				if (PlayerPrefsX.GetBool ("juiceBar_shakeTut") && levelController_juiceBar.currentLevel == 2) {
+					GameObject panel_tut = GameObject.Find ("panel_tut");
+					panel_tut.transform.FindChild ("tut_kiwiTap").gameObject.SetActive (false);
+				}
+				shakeMakingStart (PlayerPrefs.GetInt ("greenShakeMakingTime"), kiwiShake_mixer, "kiwi_shack");
+			}
+			else if (transform.name == "shakeRedRaw" && strawberryShake_mixer.transform.FindChild ("strawberry_shack").gameObject.tag == "empty") {
+				shakeMakingStart (PlayerPrefs.GetInt ("RedShakeMakingTime"), strawberryShake_mixer, "strawberry_shack");
+			}
+			else if (transform.name == "shakeOrangeRaw" && chocoShake_mixer.transform.FindChild ("mango_shack").gameObject.tag == "empty") {
+				shakeMakingStart (PlayerPrefs.GetInt ("OragneShakeMakingTime"), chocoShake_mixer, "mango_shack");
+			}
+	}
+
+	void shakeMakingStart(int makingTime, GameObject shakeMachine, string childname){
+		juice_counter = 0;
+		shakeMachine.transform.FindChild (childname).gameObject.tag = "filled";
+		shakeMachine.transform.FindChild (childname).gameObject.GetComponent<Animator> ().SetBool ("exit", false);
+		shakeMachine.transform.FindChild (childname).gameObject.GetComponent<Animator> ().enabled = true;
+		StartCoroutine(juiceMakingStart (makingTime, shakeMachine, childname));
+		play_audion(makingTime);
 	}
 
 	IEnumerator orangeMakingStart(){
@@ -111,6 +137,16 @@ public class JuiceMakingStart : MonoBehaviour {
 				//get glass of juices
 				GameObject juiceGlasses = GameObject.Find ("generateGlass");
 				juiceGlasses.GetComponent<BoxCollider> ().enabled = true;
+			}
+			//shake tutorial(level 2)
+			if (PlayerPrefsX.GetBool ("juiceBar_shakeTut") && levelController_juiceBar.currentLevel == 2 && childname.Contains ("shack")) {
+
+				loadLevels_juiceBar.isStoreOpenInGamePlay = false;
+				GameObject panel_tut = GameObject.Find ("panel_tut");
+				panel_tut.transform.FindChild ("tut_shakeglassTap").gameObject.SetActive (true);
+				//get glass of shakes
+				GameObject shakeGlasses = GameObject.Find ("generateShakeGlass");
+				shakeGlasses.GetComponent<BoxCollider> ().enabled = true;
 			}
 
 			StopCoroutine ("juiceMakingStart");

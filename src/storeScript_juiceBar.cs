@@ -4,6 +4,159 @@ using System;
 using Prime31;
 
 public partial class storeScript_juiceBar : MonoBehaviour {
+	public static int[] levelNo_locked_juiceBar = {3, 5, 7, 9, 11, 13, 15, 17, 19, 21, 25, 30, 33};
+
+	private GameObject foodBtn, machineBtn, itemBtn;
+	private GameObject food_panel, machine_panel, item_panel;
+	private GameObject sryPrompt, food_arrow, machine_arrow, item_arrow;
+	public Sprite FoodSelected, machineSelected, itemSeleted, unselected;
+	private GameObject cash_lbl, scoreMultiPlier_prompt, buyCashPrompt, extra;
+	public Animator extraAnim, buyCashAnim, multipler_anim, free_store_prompt_anim;
+	private GameObject prompt_indication, prompt_indication2, free_store_prompt, sry_panel2, Panel_30DayPrompt, multiplier_prompt_3x, Panel_dailyCoinBlast;
+	public Animator prompt_30_day_anim, prompt_3x_oneDay_anim, coinBlastPrompt_anim;
+	public GameObject day_label;
+	public static bool isStoreOpened = false;
+	private GameObject soundHandler;
+
+	private storeLanguages SL;
+
+	public GameObject[] item_locks_juiceBar;
+
+	void Start ()
+	{
+		SL = GameObject.Find ("Panel_store").gameObject.GetComponent<storeLanguages> ();
+		using (AndroidJavaClass jc = new AndroidJavaClass ("com.games.apps.main.MainPanelActivity")) {
+			using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject> ("ctx")) {
+				jo.Call ("hideplusOneButton", (true));
+			}
+		}
+
+		lockedScreenMode1_island3language ();
+		// an item is locked until its level is open
+		levelController_juiceBar.isUnlockMode1_juiceBar = PlayerPrefsX.GetBoolArray ("isUnlockMode1_juiceBar");
+		int countMode1_levelUnlock = 0;
+		for (int i = 0; i < levelController_juiceBar.isUnlockMode1_juiceBar.Length; i++) {
+			if (levelController_juiceBar.isUnlockMode1_juiceBar [i]) {
+				countMode1_levelUnlock++;
+			}
+		}
+		for (int i = 0; i < item_locks_juiceBar.Length; i++) {
+			if (levelNo_locked_juiceBar [i] <= countMode1_levelUnlock) {
+				item_locks_juiceBar [i].SetActive (false);
+			}
+		}
+
+		sry_panel2 = GameObject.Find ("sry_panel2");
+		sry_panel2_language ();
+		sry_panel2.SetActive (false);
+
+		multiplier_prompt_3x = GameObject.Find ("3x_multiplier_prompt");
+		multiplier_prompt_3x_language ();
+		multiplier_prompt_3x.transform.FindChild ("amount").gameObject.GetComponent<UILabel> ().text = StoreManagerScript.GooglePrice [17];
+		multiplier_prompt_3x.SetActive (false);
+
+		free_store_prompt = GameObject.Find ("free_store_prompt");
+		free_store_prompt_language ();
+		free_store_prompt.SetActive (false);
+
+		Panel_30DayPrompt = GameObject.Find ("Panel_30DayPrompt");
+		panel_30DayPrompt_language ();
+		Panel_30DayPrompt.SetActive (false);
+
+		Panel_dailyCoinBlast = GameObject.Find ("Panel_dailyCoinBlast");
+		Panel_dailyCoinBlast_language ();
+		Panel_dailyCoinBlast.SetActive (false);
+
+		prompt_indication = GameObject.Find ("prompt_indication");
+		prompt_indication2 = GameObject.Find ("prompt_indication2");
+		prompt_indication2.SetActive (false);
+		prompt_indication.SetActive (false);
+		food_arrow = GameObject.Find ("Foodarrow");
+		machine_arrow = GameObject.Find ("Machinearrow");
+		item_arrow = GameObject.Find ("Itemarrow");
+		machine_arrow.SetActive (false);
+		item_arrow.SetActive (false);
+
+		food_panel = GameObject.Find ("Window_Panel_Food");
+		machine_panel = GameObject.Find ("Window_Panel_Machine");
+		item_panel = GameObject.Find ("Window_Panel_Item");
+		foodBtn = GameObject.Find ("food_btn");
+		machineBtn = GameObject.Find ("Machine_btn");
+		itemBtn = GameObject.Find ("item_btn");
+
+		mainBtns_language ();
+		sryPrompt = GameObject.Find ("sry_panel");
+		sryPrompt.SetActive (false);
+
+		cash_lbl = GameObject.Find ("total_cash1");
+		manager.totalCash = PlayerPrefs.GetInt ("Total_Cash");
+		cash_lbl.GetComponent<UILabel> ().text = PlayerPrefs.GetInt ("Total_Cash").ToString ();
+
+		initialValues_food ();
+		initial_machine_values ();
+		initialValues_items ();
+		machine_panel.SetActive (false);
+		item_panel.SetActive (false);
+		foodBtn.GetComponent<UI2DSprite> ().sprite2D = FoodSelected;
+
+		buyCashPrompt = GameObject.Find ("buyCashPrompt");
+		buyCashPrompt_language ();
+		buyCashPrompt.SetActive (false);
+
+		scoreMultiPlier_prompt = GameObject.Find ("scoreMultiPlier_prompt1");
+		scoreMultiplierPrompt_language ();
+		scoreMultiPlier_prompt.SetActive (false);
+		extra = GameObject.Find ("extra");
+		extra.transform.FindChild ("backBtn").gameObject.GetComponent<Animator> ().enabled = false;
+
+		// the level screen sends the player here for the item that the level needs
+		int lvl = levelController_juiceBar.currentLevel;
+		if ((lvl == 3 && !PlayerPrefsX.GetBool ("isUmbrellaBought")) || (lvl == 5 && !PlayerPrefsX.GetBool ("isHatBought_juiceBar"))
+			|| (lvl == 7 && !PlayerPrefsX.GetBool ("isCornettoBought_juiceBar")) || (lvl == 9 && !PlayerPrefsX.GetBool ("isorangeBought"))
+			|| (lvl == 11 && !PlayerPrefsX.GetBool ("isIceMakerBought")) || (lvl == 13 && !PlayerPrefsX.GetBool ("isstrawBerryBought"))
+			|| (lvl == 15 && !PlayerPrefsX.GetBool ("isMintBought")) || (lvl == 17 && !PlayerPrefsX.GetBool ("isIcecreamBought_juiceBar"))
+			|| (lvl == 19 && !PlayerPrefsX.GetBool ("ischocolateBought")) || (lvl == 21 && !PlayerPrefsX.GetBool ("isCherryBought"))
+			|| (lvl == 25 && !PlayerPrefsX.GetBool ("isBallBought_juiceBar")) || (lvl == 30 && !PlayerPrefsX.GetBool ("isberryBought"))
+			|| (lvl == 33 && !PlayerPrefsX.GetBool ("isDonutBought_juiceBar"))) {
+			StartCoroutine (prompt_indication_enter (lvl));
+		}
+
+		StartCoroutine ("false_enter");
+
+		if (Application.loadedLevelName == "store_JuiceBar") {
+			soundHandler = GameObject.Find ("SoundController1");
+			if (gamelogic_engine.isSound == false) {
+				soundHandler.GetComponent<AudioSource> ().mute = true;
+			} else {
+				soundHandler.GetComponent<AudioSource> ().mute = false;
+			}
+		}
+	}
+
+	IEnumerator false_enter ()
+	{
+		extra.GetComponent<UI2DSprite> ().enabled = false;
+		yield return new WaitForSeconds (0.1f);
+		extra.GetComponent<UI2DSprite> ().enabled = true;
+		StopCoroutine ("false_enter");
+	}
+
+	IEnumerator prompt_indication_enter (int id)
+	{
+		yield return new WaitForSeconds (0.5f);
+		prompt_indication2.SetActive (true);
+		prompt_indication.SetActive (true);
+		prompt_indication.transform.FindChild ("Label").gameObject.GetComponent<UILabel> ().text = SL.level_tut_language (id);
+		StopCoroutine ("prompt_indication_enter");
+	}
+
+	IEnumerator prompt_indication_exit ()
+	{
+		yield return new WaitForSeconds (0f);
+		prompt_indication2.SetActive (false);
+		prompt_indication.SetActive (false);
+		StopCoroutine ("prompt_indication_exit");
+	}
 	
 	void Update ()
 	{
