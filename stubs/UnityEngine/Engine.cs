@@ -15,10 +15,10 @@ namespace UnityEngine
 		static bool loading;
 		static readonly List<Component> wakeLater = new List<Component>();
 		static readonly List<Component> filledLater = new List<Component>();
-		static readonly List<KeyValuePair<float, Action>> timers = new List<KeyValuePair<float, Action>>();
+		static readonly List<KeyValuePair<double, Action>> timers = new List<KeyValuePair<double, Action>>();
 		static string pendingLevel;
 
-		public static float gameTime;
+		public static double gameTime; // double: a long run's clock keeps its step exact
 		public static int frame;
 		public static float step = 0.05f;
 		public static List<string> sceneNames = new List<string>();
@@ -30,7 +30,7 @@ namespace UnityEngine
 		{
 			frame++;
 			Time.deltaTime = step * Time.timeScale;
-			gameTime += Time.deltaTime;
+			gameTime += (double)step * Time.timeScale;
 			List<MonoBehaviour> live = Behaviours().ToList();
 			foreach (MonoBehaviour m in live)
 				if (!m.started && Running(m)) { m.started = true; Guard(() => Start(m)); }
@@ -38,7 +38,7 @@ namespace UnityEngine
 			foreach (MonoBehaviour m in Behaviours().ToList())
 				foreach (Coroutine c in m.routines.ToArray())
 					if (m.gameObject.activeInHierarchy) Guard(() => { try { c.Step(); } catch { c.Stop(); throw; } });
-			foreach (KeyValuePair<float, Action> t in timers.Where(t => t.Key <= gameTime).ToList()) { timers.Remove(t); Guard(t.Value); }
+			foreach (KeyValuePair<double, Action> t in timers.Where(t => t.Key <= gameTime + 1e-6).ToList()) { timers.Remove(t); Guard(t.Value); }
 			foreach (MonoBehaviour m in Behaviours().ToList()) if (Running(m)) Guard(() => CallByName(m, "LateUpdate", null));
 			if (pendingLevel != null) { string l = pendingLevel; pendingLevel = null; Load(l); }
 			PlayerPrefs.Flush();
@@ -59,7 +59,7 @@ namespace UnityEngine
 			if (CallByName(m, "Start", null) is IEnumerator e) m.StartCoroutine(e);
 		}
 
-		internal static void Later(float seconds, Action action) { timers.Add(new KeyValuePair<float, Action>(gameTime + seconds, action)); }
+		internal static void Later(float seconds, Action action) { timers.Add(new KeyValuePair<double, Action>(gameTime + seconds, action)); }
 
 		// ---------- scenes ----------
 		public static string loadedLevelName = "";

@@ -48,7 +48,7 @@ namespace UnityEngine
 		internal MonoBehaviour owner;
 		internal string methodName;
 		internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
-		internal float resumeAt = float.MinValue;
+		internal double resumeAt = double.MinValue;
 		internal int resumeFrame;
 		internal Coroutine waitFor;
 		internal bool done;
@@ -59,7 +59,7 @@ namespace UnityEngine
 		{
 			while (!done && stack.Count > 0)
 			{
-				if (resumeAt > Engine.gameTime || resumeFrame > Engine.frame) return;
+				if (resumeAt > Engine.gameTime + 1e-6 || resumeFrame > Engine.frame) return;
 				if (waitFor != null) { if (!waitFor.done) return; waitFor = null; }
 				IEnumerator top = stack.Peek();
 				if (!top.MoveNext()) { stack.Pop(); continue; }
