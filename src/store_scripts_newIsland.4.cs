@@ -248,4 +248,72 @@ public partial class store_scripts_newIsland : MonoBehaviour {
 			}
 		}
 	}
+
+	//buy plates, pans and dispensers: the price of the next one by the current count
+	private void BuyPlate(){
+		buy_machine(GameObject.Find("Buy_Plate"), "plateCount_newIsland", new int[]{0,3000,5000,8000});
+	}
+	private void BuyPan(){
+		buy_machine(GameObject.Find("Buy_Pan"), "panCount_newIsland", new int[]{0,4000,7000});
+	}
+	private void BuyCoffeeLatteMachine(){
+		buy_machine(GameObject.Find("Buy_coffeeLatte"), "TeaMachine_count_newIsland", new int[]{0,12000});
+	}
+	private void BuyMintLemonadeMachine(){
+		buy_machine(GameObject.Find("Buy_mint_lemonade"), "CoffeeMachine_count_newIsland", new int[]{20000,25000});
+		if(PlayerPrefs.GetInt("CoffeeMachine_count_newIsland") >= 1 && !PlayerPrefsX.GetBool("IsMintLemondeBuy")){
+			StartCoroutine("prompt_indication_exit");
+			PlayerPrefsX.SetBool("IsMintLemondeBuy", true);
+		}
+	}
+	void buy_machine(GameObject machine, string countKey, int[] cost){
+		int count = PlayerPrefs.GetInt(countKey);
+		if(count < cost.Length){
+			if(PlayerPrefsX.GetBool("isFreeUpgrade")==false){
+				if(PlayerPrefs.GetInt("Total_Cash")>=cost[count]){
+					PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-cost[count]);
+					cash_lbl.GetComponent<UILabel>().text=PlayerPrefs.GetInt("Total_Cash")+"";
+					PlayerPrefs.SetInt(countKey, count+1);
+					if(count+1 < cost.Length){
+						machine.transform.FindChild("buy_btn/amount").gameObject.GetComponent<UILabel>().text=cost[count+1]+"";
+					}
+				}else{
+					SoundController.Static.PlaypromptCome();
+					sryPrompt.SetActive(true);
+					sryPrompt.transform.FindChild("blk_bg").gameObject.SetActive(true);
+				}
+			}else{
+				PlayerPrefs.SetInt(countKey, count+1);
+			}
+			initial_machine_values();
+		}
+	}
+
+	//upgrade the dispensers: upgrade number 0 to 3, preparation time 8s to 6s, 4s and 3s
+	private void UpgradeCoffeeLatteMachine(){
+		upgrade_machine("TeaMachineUpgradeNo_newIsland", "TeaMachine_timer_newIsland", new int[]{15000,21000,27000});
+	}
+	private void UpgradeMintLemonadeMachine(){
+		upgrade_machine("CoffeeMachineUpgradeNo_newIsland", "CoffeeMachine_timer_newIsland", new int[]{25000,30000,35000});
+	}
+	void upgrade_machine(string upgradeKey, string timerKey, int[] cost){
+		int[] timer = {6,4,3};
+		int upgradeNo = PlayerPrefs.GetInt(upgradeKey);
+		if(upgradeNo < 3){
+			if(PlayerPrefsX.GetBool("isFreeUpgrade")==false){
+				if(PlayerPrefs.GetInt("Total_Cash")>=cost[upgradeNo]){
+					PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-cost[upgradeNo]);
+					cash_lbl.GetComponent<UILabel>().text=PlayerPrefs.GetInt("Total_Cash")+"";
+				}else{
+					SoundController.Static.PlaypromptCome();
+					sryPrompt.SetActive(true);
+					sryPrompt.transform.FindChild("blk_bg").gameObject.SetActive(true);
+					return;
+				}
+			}
+			PlayerPrefs.SetInt(upgradeKey, upgradeNo+1);
+			PlayerPrefs.SetInt(timerKey, timer[upgradeNo]);
+			initial_machine_values();
+		}
+	}
 }
