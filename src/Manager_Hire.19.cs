@@ -288,4 +288,259 @@ public partial class Manager_Hire : MonoBehaviour {
             break;
         }
     }
+
+	void manager6_info_languages(){
+		GameObject currentInfoPrompt = manager6_data.transform.FindChild("currentInfoPrompt").gameObject;
+		switch (PlayerPrefs.GetInt("selectLanguage")){
+		case 1:
+				currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "Counter Capacity";
+				currentInfoPrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text = "per hour profit";
+				currentInfoPrompt.transform.FindChild("infoLabel").gameObject.GetComponent<UILabel>().text = "info";
+				
+				switch(PlayerPrefs.GetInt("manager6_upgradedLevel")){
+				case 0:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacity: 50";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "profit : 4";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 1";
+				break;
+				case 1:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacity: 100";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "profit : 7";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 2";
+				break;
+				case 2:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacity: 200";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "profit : 10";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 3";
+				break;
+				case 3:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacity: 350";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "profit : 13";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 4";
+				break;
+				case 4:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacity: 500";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "profit : 18";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 5";
+				break;
+				}
+		break;
+		
+		case 2:
+				currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "contador Capacidad";
+				currentInfoPrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text = "por el beneficio hora";
+				currentInfoPrompt.transform.FindChild("infoLabel").gameObject.GetComponent<UILabel>().text = "info";
+				
+				switch(PlayerPrefs.GetInt("manager6_upgradedLevel")){
+				case 0:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidad: 50";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 4";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 1";
+				break;
+				case 1:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidad: 100";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 7";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 2";
+				break;
+				case 2:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidad: 200";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 10";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 3";
+				break;
+				case 3:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidad: 350";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 13";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 4";
+				break;
+				case 4:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidad: 500";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 18";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "Level 5";
+				break;
+				}
+		break;
+		
+		case 3:
+				currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "Compteur Capacité";
+				currentInfoPrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text = "par profit heure";
+				currentInfoPrompt.transform.FindChild("infoLabel").gameObject.GetComponent<UILabel>().text = "info";
+				
+				switch(PlayerPrefs.GetInt("manager6_upgradedLevel")){
+				case 0:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacité: 50";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "le profit : 4";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "niveau 1";
+				break;
+				case 1:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacité: 100";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "le profit : 7";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "niveau 2";
+				break;
+				case 2:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacité: 200";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "le profit : 10";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "niveau 3";
+				break;
+				case 3:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacité: 350";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "le profit : 13";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "niveau 4";
+				break;
+				case 4:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacité: 500";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "le profit : 18";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "niveau 5";
+				break;
+				}
+		break;
+		
+		case 4:
+				currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "Счетчик Емкость";
+				currentInfoPrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text = "в час прибыли";
+				currentInfoPrompt.transform.FindChild("infoLabel").gameObject.GetComponent<UILabel>().text = "info";
+				
+				switch(PlayerPrefs.GetInt("manager6_upgradedLevel")){
+				case 0:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Вместимость: 50";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "прибыль : 4";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "уровень 1";
+				break;
+				case 1:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Вместимость: 100";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "прибыль : 7";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "уровень 2";
+				break;
+				case 2:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Вместимость: 200";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "прибыль : 10";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "уровень 3";
+				break;
+				case 3:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Вместимость: 350";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "прибыль : 13";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "уровень 4";
+				break;
+				case 4:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Вместимость: 500";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "прибыль : 18";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "уровень 5";
+				break;
+				}
+		break;
+		
+		case 5:
+				currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "kontra Kapasitas";
+				currentInfoPrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text = "per laba jam";
+				currentInfoPrompt.transform.FindChild("infoLabel").gameObject.GetComponent<UILabel>().text = "Info";
+				
+				switch(PlayerPrefs.GetInt("manager6_upgradedLevel")){
+				case 0:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Kapasitas: 50";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "keuntungan : 4";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "tingkat 1";
+				break;
+				case 1:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Kapasitas: 100";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "keuntungan : 7";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "tingkat 2";
+				break;
+				case 2:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Kapasitas: 200";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "keuntungan : 10";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "tingkat 3";
+				break;
+				case 3:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Kapasitas: 350";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "keuntungan : 13";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "tingkat 4";
+				break;
+				case 4:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Kapasitas: 500";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "keuntungan : 18";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "tingkat 5";
+				break;
+				}
+		break;
+		
+		
+			case 6:
+				currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "contador Capacidade";
+				currentInfoPrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text = "lucro por hora";
+				currentInfoPrompt.transform.FindChild("infoLabel").gameObject.GetComponent<UILabel>().text = "Informação";
+				
+				switch(PlayerPrefs.GetInt("manager6_upgradedLevel")){
+				case 0:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidade: 50";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 4";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "nível 1";
+				break;
+				case 1:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidade: 100";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 7";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "nível 2";
+				break;
+				case 2:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidade: 200";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 10";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "nível 3";
+				break;
+				case 3:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidade: 350";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 13";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "nível 4";
+				break;
+				case 4:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Capacidade: 500";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "lucro : 18";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "nível 5";
+				break;
+				}
+		break;
+		
+		case 7:
+		break;
+		
+		
+		case 8:
+				currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "Video Quantitate";
+				currentInfoPrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text = "per hora ad utilitatem";
+				currentInfoPrompt.transform.FindChild("infoLabel").gameObject.GetComponent<UILabel>().text = "info";
+				
+				switch(PlayerPrefs.GetInt("manager6_upgradedLevel")){
+				case 0:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Quantitate: 50";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "quaestus : 4";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "aequum 1";
+				break;
+				case 1:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Quantitate: 100";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "quaestus : 7";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "aequum 2";
+				break;
+				case 2:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Quantitate: 200";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "quaestus : 10";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "aequum 3";
+				break;
+				case 3:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Quantitate: 350";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "quaestus : 13";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "aequum 4";
+				break;
+				case 4:
+					currentInfoPrompt.transform.FindChild("managerCapacity/counterCapacity_bg/capacitystatus").gameObject.GetComponent<UILabel>().text = "Quantitate: 500";
+					currentInfoPrompt.transform.FindChild("managerCapacity/perHour_bg/profit_status").gameObject.GetComponent<UILabel>().text = "quaestus : 18";
+					currentInfoPrompt.transform.FindChild("managerLevel").gameObject.GetComponent<UILabel>().text = "aequum 5";
+				break;
+				}
+		break;
+		
+		
+		case 9:
+		break;
+		
+		}
+		
+		
+	}
 }
