@@ -71,6 +71,15 @@ public static class Tables
 
 	static void HomeManagers()
 	{
+		// the islands' level data, saved empty on a fresh game (the managers' conditions read it)
+		Obj("islandLevels", typeof(levelController_juiceBar), typeof(levelController_beach), typeof(levelController_jombie));
+		// the managers' timers first, so the cards show what was earned while away
+		Obj("managerTimers", typeof(coroutine_script));
+		Obj("sry_panel").SetActive(false);
+		GameObject cards = Obj("managers", typeof(Manager_Hire), typeof(ManagerHire_newIsland));
+		// the cards' coin counter is the home's cash label
+		cards.GetComponent<Manager_Hire>().coins = GameObject.Find("homeCoinLabel");
+		cards.GetComponent<ManagerHire_newIsland>().coins = GameObject.Find("homeCoinLabel");
 	}
 
 	static void HomeExtras()
