@@ -63,7 +63,7 @@ public class StoreManagerScript : MonoBehaviour {
 		case "crazygames.games.rm.beachresto": isBeachBarBought = true; break;
 		case "crazygames.games.rm.zombierestaurant": isZombieBought = true; break;
 		case "crazygames.games.rm.manager1": isManager1Buy = true; break;
-		case "crazygames.games.rm.manager2": isManager2Buy = true; break;
+		case "crazygames.games.rm.manager2": isManager2Buy = true; PlayerPrefs.SetInt ("manager2", 1); break;
 		case "crazygames.games.rm.manager3": isManager3Buy = true; break;
 		case "crazygames.games.rm.manager4": isManager4Buy = true; break;
 		case "crazygames.games.rm.manager5": isManager5Buy = true; break;

@@ -170,9 +170,16 @@ namespace UnityEngine
 			if (obj.destroyed) return;
 			if (obj is GameObject g)
 			{
-				foreach (GameObject o in Subtree(g).ToList())
+				List<GameObject> all = Descendants(g.transform).Select(t => t.gameObject).ToList();
+				HashSet<GameObject> shown = new HashSet<GameObject>(all.Where(o => o.activeInHierarchy));
+				foreach (GameObject o in all)
 				{
-					foreach (Component c in o.components) { c.destroyed = true; if (c is MonoBehaviour m) m.routines.Clear(); }
+					foreach (Component c in o.components.ToList())
+					{
+						if (shown.Contains(o) && c is MonoBehaviour d && d.awoken && d.enabled) Guard(() => CallByName(d, "OnDisable", null));
+						c.destroyed = true;
+						if (c is MonoBehaviour m) m.routines.Clear();
+					}
 					o.destroyed = true;
 				}
 				if (g.transform.parent != null) g.transform.parent.children.Remove(g.transform);
