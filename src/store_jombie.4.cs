@@ -229,9 +229,9 @@ public partial class store_jombie : MonoBehaviour
 			for (int i = 0; i < (16); i++)
 			{
 				
-				item_locks_beach[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "Unlocks in";
-				item_locks_beach[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Level";
-				item_locks_beach[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "of Vamp Cafe ";
+				item_locks_jombie[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "Unlocks in";
+				item_locks_jombie[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Level";
+				item_locks_jombie[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "of Vamp Cafe ";
 				
 			}
 			
@@ -242,9 +242,9 @@ public partial class store_jombie : MonoBehaviour
 			for (int i = 0; i < (16); i++)
 			{
 				
-				item_locks_beach[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "desbloquea en";
-				item_locks_beach[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Nivel";
-				item_locks_beach[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "Cafe del Vamp";
+				item_locks_jombie[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "desbloquea en";
+				item_locks_jombie[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Nivel";
+				item_locks_jombie[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "Cafe del Vamp";
 				
 			}
 			
@@ -255,9 +255,9 @@ public partial class store_jombie : MonoBehaviour
 			for (int i = 0; i < (16); i++)
 			{
 				
-				item_locks_beach[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "déverrouille en";
-				item_locks_beach[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Niveau";
-				item_locks_beach[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "de Vamp Café";
+				item_locks_jombie[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "déverrouille en";
+				item_locks_jombie[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Niveau";
+				item_locks_jombie[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "de Vamp Café";
 				
 			}
 			
@@ -268,9 +268,9 @@ public partial class store_jombie : MonoBehaviour
 			for (int i = 0; i < (16); i++)
 			{
 				
-				item_locks_beach[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "разблокирует в";
-				item_locks_beach[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "уровень";
-				item_locks_beach[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "Вампира кафе";
+				item_locks_jombie[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "разблокирует в";
+				item_locks_jombie[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "уровень";
+				item_locks_jombie[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "Вампира кафе";
 				
 			}
 			
@@ -281,9 +281,9 @@ public partial class store_jombie : MonoBehaviour
 			for (int i = 0; i < (16); i++)
 			{
 				
-				item_locks_beach[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "Membuka di";
-				item_locks_beach[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Tingkat";
-				item_locks_beach[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "dari vamp Cafe";
+				item_locks_jombie[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "Membuka di";
+				item_locks_jombie[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Tingkat";
+				item_locks_jombie[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "dari vamp Cafe";
 				
 			}
 			
@@ -294,9 +294,9 @@ public partial class store_jombie : MonoBehaviour
 			for (int i = 0; i < (16); i++)
 			{
 				
-				item_locks_beach[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "desbloqueia no";
-				item_locks_beach[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Nível";
-				item_locks_beach[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "vamp Cafe";
+				item_locks_jombie[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "desbloqueia no";
+				item_locks_jombie[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Nível";
+				item_locks_jombie[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "vamp Cafe";
 				
 			}
 			
@@ -311,9 +311,9 @@ public partial class store_jombie : MonoBehaviour
 			for (int i = 0; i < (16); i++)
 			{
 				
-				item_locks_beach[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "in reserat";
-				item_locks_beach[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Level";
-				item_locks_beach[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "vamp de Cafe";
+				item_locks_jombie[i].transform.FindChild("lockedLabel").gameObject.GetComponent<UILabel>().text = "in reserat";
+				item_locks_jombie[i].transform.FindChild("lockedLabel2").gameObject.GetComponent<UILabel>().text = "Level";
+				item_locks_jombie[i].transform.FindChild("lockedLabel3").gameObject.GetComponent<UILabel>().text = "vamp de Cafe";
 				
 			}
 			
