@@ -101,7 +101,9 @@ namespace UnityEngine
 		public static GameObject Lookup(string path)
 		{
 			string[] parts = path.TrimStart('/').Split('/');
-			GameObject g = roots.Find(t => t.name == parts[0] && !t.destroyed)?.gameObject ?? AllObjects().FirstOrDefault(o => o.name == parts[0]);
+			// an active root before an inactive one of the same name (a tap reaches what is shown)
+			GameObject g = (roots.Find(t => t.name == parts[0] && !t.destroyed && t.gameObject.activeSelf)
+				?? roots.Find(t => t.name == parts[0] && !t.destroyed))?.gameObject ?? AllObjects().FirstOrDefault(o => o.name == parts[0]);
 			for (int i = 1; i < parts.Length && g != null; i++)
 				g = g.transform.children.Find(c => c.name == parts[i] && !c.destroyed)?.gameObject;
 			return g;
