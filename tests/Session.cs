@@ -28,6 +28,7 @@ public class Session
 			f.Key.SetValue(null, f.Value is Array a ? a.Clone() : f.Value);
 		Prime31.GoogleIABEventListener.isTransactionAlreadyDone = false;
 		Time.timeScale = 1f;
+		UnityEngine.Random.InitState(7); // a repeatable run
 	}
 
 	// Runs the commands and returns the last one's output (first line); fails on a script error.

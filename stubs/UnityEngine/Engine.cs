@@ -71,6 +71,7 @@ namespace UnityEngine
 			foreach (Transform t in roots.ToArray()) DestroyNow(t.gameObject);
 			roots.Clear();
 			timers.Clear();
+			unassigned.Clear();
 			loadedLevelName = name;
 			loads++;
 			loading = true;
@@ -222,6 +223,10 @@ namespace UnityEngine
 		// ---------- inspector fields ----------
 		static readonly Assembly stubs = typeof(Object).Assembly;
 
+		// Fields that the scene leaves unassigned (runtime slots): no placeholder is made for them.
+		static readonly HashSet<(Component, string)> unassigned = new HashSet<(Component, string)>();
+		public static void Unassigned(Component c, params string[] fields) { foreach (string f in fields) unassigned.Add((c, f)); }
+
 		internal static void FillInspectorFields(Component c)
 		{
 			if (c.GetType().Assembly == stubs) return;
@@ -230,7 +235,7 @@ namespace UnityEngine
 				{
 					if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
 					if (!typeof(Object).IsAssignableFrom(f.FieldType) || f.FieldType.Assembly != stubs) continue;
-					if (!(f.GetValue(c) is null)) continue;
+					if (!(f.GetValue(c) is null) || unassigned.Contains((c, f.Name))) continue;
 					f.SetValue(c, Placeholder(c.gameObject, f.FieldType, f.Name));
 				}
 		}
