@@ -1196,28 +1196,28 @@ public class loadLevels_jombie : MonoBehaviour
 	{
 		ConsumeMultipleProducts();
 		#region IN-APP_PURCHASE
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.2xmultiplierpack", "payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.2xmultiplierpack", "payload that gets stored and returned");
 		#endregion
 	}
 	void x_3_btn()
 	{
 		ConsumeMultipleProducts();
 		#region IN-APP_PURCHASE
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.3xmultiplierpack", "payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.3xmultiplierpack", "payload that gets stored and returned");
 		#endregion
 	}	
 	void x_5_btn()
 	{
 		ConsumeMultipleProducts();
 		#region IN-APP_PURCHASE
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.5xmultiplierpack", "payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.5xmultiplierpack", "payload that gets stored and returned");
 		#endregion
 	}
 	void x_10_btn()
 	{
 		ConsumeMultipleProducts();
 		#region IN-APP_PURCHASE
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.10xmultiplierpack", "payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.10xmultiplierpack", "payload that gets stored and returned");
 		#endregion
 	}
 	void x_50_btn()
@@ -1231,7 +1231,7 @@ public class loadLevels_jombie : MonoBehaviour
 	{
 		ConsumeMultipleProducts();
 		#region IN-APP_PURCHASE
-		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rbm.100xmultiplierpack", "payload that gets stored and returned");
+		Prime31.GoogleIAB.purchaseProduct("crazygames.games.rm.100xmultiplierpack", "payload that gets stored and returned");
 		#endregion
 	}
 	
