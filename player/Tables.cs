@@ -65,8 +65,10 @@ public static class Tables
 	{
 		Obj("dailyBonus", typeof(daily_bonus_new)).GetComponent<daily_bonus_new>().homeCoinLabel = GameObject.Find("total_cash");
 		Obj("Engine", typeof(gamelogic_engine));
-		// the islands' keys and level controllers run on home, before their level screens and stores
-		Obj("beachKeys", typeof(levelController_beach), typeof(setAllKeys_beach));
+		// the islands' level controllers and keys run on home, before their level screens and stores
+		// (a fresh game saves their empty level data here, which the managers' conditions read)
+		Obj("islandLevels", typeof(levelController_juiceBar), typeof(levelController_beach), typeof(levelController_jombie),
+			typeof(setAllKeys_beach));
 		Obj("SoundController1", typeof(SoundController));
 		Obj("StoreManager", typeof(StoreManagerScript));
 		Obj("homeScript", typeof(home));
@@ -78,8 +80,6 @@ public static class Tables
 
 	static void HomeManagers()
 	{
-		// the islands' level data, saved empty on a fresh game (the managers' conditions read it)
-		Obj("islandLevels", typeof(levelController_juiceBar), typeof(levelController_jombie));
 		// the managers' timers first, so the cards show what was earned while away
 		Obj("managerTimers", typeof(coroutine_script));
 		Obj("sry_panel").SetActive(false);
