@@ -53,6 +53,7 @@ public class Player
 			case "pref": Pref(a, o); break;
 			case "find": Find(a[1], o); break;
 			case "send": Send(a[1], a[2], a.Length > 3 ? string.Join(" ", a.Skip(3)) : null, o); break;
+			case "phone": AndroidJavaObject.answers[a[1]] = a[2]; o.AppendLine(a[1] + " " + a[2]); break;
 			default: o.AppendLine("unknown command: " + a[0]); break;
 		}
 		// a scene loaded at the end of the command's last frame: its scripts start before the next command
@@ -83,6 +84,7 @@ public class Player
 	{
 		GameObject g = Object(path);
 		if (g == null) { o.AppendLine("(none)"); return; }
+		if (ColliderOff(g)) { o.AppendLine("(collider off)"); return; }
 		Input.mousePosition = g.transform.position;
 		Message(g, "OnMouseDown", null);
 		Message(g, "OnMouseUp", null);
@@ -94,6 +96,7 @@ public class Player
 	{
 		GameObject g = Object(path), t = Object(onto);
 		if (g == null || t == null) { o.AppendLine("(none)"); return; }
+		if (ColliderOff(g)) { o.AppendLine("(collider off)"); return; }
 		Input.mousePosition = g.transform.position;
 		Message(g, "OnMouseDown", null);
 		Input.mousePosition = t.transform.position;
@@ -108,6 +111,12 @@ public class Player
 		Message(g, "OnMouseUp", null);
 		Engine.Frame();
 		o.AppendLine("scene " + Engine.loadedLevelName);
+	}
+
+	// Unity sends touches only to an object whose collider is on
+	static bool ColliderOff(GameObject g)
+	{
+		return Engine.ComponentsOf(g).Any(c => c is Collider k && !k.enabled || c is PolygonCollider2D p && !p.enabled);
 	}
 
 	static void Message(GameObject g, string method, object arg)

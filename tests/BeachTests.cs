@@ -34,7 +34,7 @@ public class BeachTests
 		int paid = int.Parse(s.Run("label 1")), tip = int.Parse(s.Run("label 1/tip"));
 		Assert.Equal(8, tip);
 		Assert.Equal(prices + tip, paid);
-		s.Run("tap 1", "wait 2");
+		s.Run("tap 1", "tap 1", "wait 2");   // a second tap finds its collider off
 		Assert.Equal(paid.ToString(), s.Run("label current_cash"));
 		Assert.Equal(paid, s.Pref("Total_Cash"));
 	}
@@ -98,6 +98,8 @@ public class BeachTests
 		s.Run("pref isUnlockMode1_beach " + Levels(1), "load LevelScreen_beach", "click beachLevelScreen OnMode1_LevelBtnClick 1", "wait 3.1");
 		Assert.Equal("true", s.Run("active panel_tut/tut_PlateTap"));
 		Assert.Equal("false", s.Run("active pause_btn"));
+		s.Run("tap coconuts_data");   // not yet: its collider is off
+		Assert.Equal(1, s.Pref("isFirstTutbeach"));
 		s.Run("tap generatePlate1");
 		Assert.Equal("true", s.Run("active panel_tut/tut_FishTap"));
 		s.Run("tap fish_bowl", "wait 8");

@@ -4,21 +4,13 @@ using Xunit;
 
 public class HomeExtrasTests
 {
-	// The phone's answers (AndroidJavaObject.answers) for one test, cleared after it.
-	static void Phone(string method, object answer, Action run)
-	{
-		AndroidJavaObject.answers[method] = answer;
-		try { run(); }
-		finally { AndroidJavaObject.answers.Clear(); }
-	}
-
 	static string Ago(double hours) { return DateTime.Now.AddHours(-hours).ToBinary().ToString(); }
 
 	// A thief's pirate notification sent hours ago, its repeat time from the phone; home opened on it.
 	static Session Thief(int cash, double hoursAgo)
 	{
 		Session s = new Session();
-		s.Run("pref FirstTymInstalled 0", "pref thiefTime 0", "pref Total_Cash " + cash,
+		s.Run("phone getNotificationRepeatTime 1", "pref FirstTymInstalled 0", "pref thiefTime 0", "pref Total_Cash " + cash,
 			"pref thiefNotification_sendingTime " + Ago(hoursAgo), "load home");
 		return s;
 	}
@@ -47,49 +39,40 @@ public class HomeExtrasTests
 	[Fact]
 	public void PirateShipNotTappedInTimeRobsTenPercent()
 	{
-		Phone("getNotificationRepeatTime", 1, () =>
-		{
-			Session s = Thief(6000, 3);
-			Assert.Equal("true", s.Run("active THIEF_ship"));
-			s.Run("wait 36");
-			Assert.Equal(5400, s.Pref("Total_Cash"));
-			Assert.Equal("600", s.Run("label Panel_thief/NewsPaper/coin_robbed_lbl"));
-		});
+		Session s = Thief(6000, 3);
+		Assert.Equal("true", s.Run("active THIEF/THIEF_ship"));
+		s.Run("wait 36");
+		Assert.Equal(5400, s.Pref("Total_Cash"));
+		Assert.Equal("600", s.Run("label Panel_thief/NewsPaper/coin_robbed_lbl"));
 	}
 
 	[Fact]
 	public void PirateShipTappedKeepsTheCashAndComingBackLateIsRobbedAtOnce()
 	{
-		Phone("getNotificationRepeatTime", 1, () =>
-		{
-			Session s = Thief(6000, 3);
-			s.Run("click thief_handling thief_shipClick_btn", "wait 40");
-			Assert.Equal(6000, s.Pref("Total_Cash"));
-			Assert.Equal("false", s.Run("active THIEF"));
-			s = Thief(3000, 72);
-			Assert.Equal(2850, s.Pref("Total_Cash"));
-			Assert.Equal("150", s.Run("label Panel_thief/NewsPaper/coin_robbed_lbl"));
-		});
+		Session s = Thief(6000, 3);
+		s.Run("click thief_handling thief_shipClick_btn", "wait 40");
+		Assert.Equal(6000, s.Pref("Total_Cash"));
+		Assert.Equal("false", s.Run("active THIEF"));
+		s = Thief(3000, 72);
+		Assert.Equal(2850, s.Pref("Total_Cash"));
+		Assert.Equal("150", s.Run("label Panel_thief/NewsPaper/coin_robbed_lbl"));
 	}
 
 	[Fact]
 	public void AchievementListShowsUnclaimedRowsAndAClaimPaysOnce()
 	{
-		Phone("isLogin", true, () =>
-		{
-			Session s = new Session();
-			string list = "send Engine getAllAcheievement Master ACE Resto|Win ACE|0|1|0|0#Tip Service|Tips|1|0|20|100";
-			s.Run("load home", "click Achievements achievement_fn_new", list);
-			Assert.Equal("true", s.Run("active achievementPrompt"));
-			Assert.Equal("+150", s.Run("label achievement0/claimBtn/coin_lbl"));
-			Assert.Equal("20/100", s.Run("label achievement1/incremental"));
-			s.Run("click Achievements achievementClaimBtn achievement0/claimBtn");
-			Assert.Equal(150, s.Pref("Total_Cash"));
-			Assert.Equal("150", s.Run("label total_cash"));
-			s.Run("click Achievements closeAchievementPrompt", list);
-			Assert.Equal("(none)", s.Run("active achievement0"));
-			Assert.Equal("true", s.Run("active achievement1"));
-		});
+		Session s = new Session();
+		string list = "send Engine getAllAcheievement Master ACE Resto|Win ACE|0|1|0|0#Tip Service|Tips|1|0|20|100";
+		s.Run("phone isLogin true", "load home", "click Achievements achievement_fn_new", list);
+		Assert.Equal("true", s.Run("active achievementPrompt"));
+		Assert.Equal("+150", s.Run("label achievement0/claimBtn/coin_lbl"));
+		Assert.Equal("20/100", s.Run("label achievement1/incremental"));
+		s.Run("click Achievements achievementClaimBtn achievement0/claimBtn");
+		Assert.Equal(150, s.Pref("Total_Cash"));
+		Assert.Equal("150", s.Run("label total_cash"));
+		s.Run("click Achievements closeAchievementPrompt", list);
+		Assert.Equal("(none)", s.Run("active achievement0"));
+		Assert.Equal("true", s.Run("active achievement1"));
 	}
 
 	[Fact]

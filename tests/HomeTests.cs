@@ -91,19 +91,14 @@ public class HomeTests
 	public void CoinBlastDayOffersSevenThousandAndActive3xShowsTimeLeft()
 	{
 		Session s = new Session();
-		AndroidJavaObject.answers["getCallBackOfNotification"] = "3725";
-		try
-		{
-			s.Run("pref Total_Cash 100", "pref activeDateFirst " + Session.Days(3), "pref activeDate " + Session.Days(1),
-				"pref 3x_activated_timer_stop 0", "load home");
-			Assert.Equal("true", s.Run("active Panel_dailyCoinBlast"));
-			Assert.Equal("true", s.Run("active 3x_multiplie_timer_prompt"));
-			Assert.Equal("01:02:05", s.Run("label 3x_multiplie_timer_prompt/hours_left") + ":" +
-				s.Run("label 3x_multiplie_timer_prompt/minute_left") + ":" + s.Run("label 3x_multiplie_timer_prompt/sec_left"));
-			s.Run("click home daily_coinBlast_claim_btn", "wait 1");
-			Assert.Equal(7100, s.Pref("Total_Cash"));
-			Assert.Equal("false", s.Run("active Panel_dailyCoinBlast"));
-		}
-		finally { AndroidJavaObject.answers.Clear(); }
+		s.Run("phone getCallBackOfNotification 3725", "pref Total_Cash 100", "pref activeDateFirst " + Session.Days(3), "pref activeDate " + Session.Days(1),
+			"pref 3x_activated_timer_stop 0", "load home");
+		Assert.Equal("true", s.Run("active Panel_dailyCoinBlast"));
+		Assert.Equal("true", s.Run("active 3x_multiplie_timer_prompt"));
+		Assert.Equal("01:02:05", s.Run("label 3x_multiplie_timer_prompt/hours_left") + ":" +
+			s.Run("label 3x_multiplie_timer_prompt/minute_left") + ":" + s.Run("label 3x_multiplie_timer_prompt/sec_left"));
+		s.Run("click home daily_coinBlast_claim_btn", "wait 1");
+		Assert.Equal(7100, s.Pref("Total_Cash"));
+		Assert.Equal("false", s.Run("active Panel_dailyCoinBlast"));
 	}
 }

@@ -127,6 +127,8 @@ public class JombieTests
 		Session s = AtLevelScreen(0, "isRedSoupBought_Jombie 1");
 		Play(s, 2);
 		Assert.Equal("true", s.Run("active panel_tut/tut_bowlTap"));
+		s.Run("tap ocotpus_bowl", "wait 0.1");   // switched off by the tutorial
+		Assert.Equal("(none)", s.Run("active octopus1"));
 		s.Run("tap generatedBowls");
 		Assert.Equal("true", s.Run("active panel_tut/tut_soupTap"));
 		Assert.Equal("10", s.Run("wait 2", "label sec"));

@@ -28,6 +28,7 @@ public class Session
 			f.Key.SetValue(null, f.Value is Array a ? a.Clone() : f.Value);
 		Prime31.GoogleIABEventListener.isTransactionAlreadyDone = false;
 		Time.timeScale = 1f;
+		AndroidJavaObject.answers.Clear(); // the phone's answers are set by the player's `phone` command
 		UnityEngine.Random.InitState(7); // a repeatable run
 	}
 
