@@ -447,8 +447,49 @@ public static class Tables
 			if (boiler == "soupRed") Child(g, "bubbles", typeof(bubble_handling)).GetComponent<bubble_handling>().bubbles = bubbles;
 			else Child(g, "bubbles", typeof(bubble_handlingGreen)).GetComponent<bubble_handlingGreen>().bubbles = bubbles;
 		}
-		Obj("ballons", typeof(generateMainToppings_jombie)).GetComponent<generateMainToppings_jombie>().ballonP =
-			Engine.Prefab("ballon", g => { g.tag = "order+ball"; g.AddComponent<mainToppingsFunctionality_jombie>().toppingType = 1; });
+		// the balloons, sauces (for plates, 2), candies and hats (served, 1), each made by its source; the sources other than the
+		// balloons' sit under toppings, so that a command names the sauce made, which takes its source's name
+		Func<string, string, int, GameObject> topping = (name, tag, type) => Engine.Prefab(name, g =>
+		{
+			g.tag = tag;
+			g.AddComponent<mainToppingsFunctionality_jombie>().toppingType = type;
+		});
+		Func<string, generateMainToppings_jombie> source = name => Obj(name, typeof(generateMainToppings_jombie)).GetComponent<generateMainToppings_jombie>();
+		source("ballons").ballonP = topping("ballon", "order+ball", 1);
+		source("toppings/red_sas").red_sasP = topping("red_sas", "Untagged", 2);
+		source("toppings/green_sas").green_sasP = topping("green_sas", "Untagged", 2);
+		source("toppings/yellow_sas").yellow_sasP = topping("yellow_sas", "Untagged", 2);
+		source("toppings/egg").candy1P = topping("candy1", "order+boilEgg", 1);
+		source("toppings/sandwitch").candy2P = topping("candy2", "order+cookie", 1);
+		source("toppings/fruits").candy3P = topping("candy3", "order+cupcake", 1);
+		source("toppings/hats").hatP = topping("hat", "order+hat", 1);
+		// the juice dispensers and the glasses that they fill
+		GameObject[] glasses = new GameObject[3];
+		for (int i = 0; i < glasses.Length; i++)
+		{
+			string tag = "order+juice" + (i + 1);
+			glasses[i] = Engine.Prefab("juice" + (i + 1) + "Glass", g =>
+			{
+				g.tag = tag;
+				g.AddComponent<juiceFunctionality_jombie>();
+				Child(g, "fill", typeof(fill_anim_jombie));
+				Child(g, "fill_2");
+				Child(g, "upperLayer");
+			});
+		}
+		foreach (string juice in new[] { "JuiceData/juice1", "JuiceData/juice2", "JuiceData/juice3" })
+		{
+			juiceMaking_jombie making = Obj(juice, typeof(juiceMaking_jombie)).GetComponent<juiceMaking_jombie>();
+			making.juice1P = glasses[0]; making.juice2P = glasses[1]; making.juice3P = glasses[2];
+		}
+		hideItems_jombie hide = GameObject.Find("kitchen").GetComponent<hideItems_jombie>();
+		hide.redSas = GameObject.Find("toppings/red_sas"); hide.greenSas = GameObject.Find("toppings/green_sas"); hide.YellowSas = GameObject.Find("toppings/yellow_sas");
+		hide.pudding1 = GameObject.Find("toppings/egg"); hide.pudding2 = GameObject.Find("toppings/sandwitch"); hide.pudding3 = GameObject.Find("toppings/fruits");
+		hide.hats = GameObject.Find("toppings/hats");
+		hide.juice1 = GameObject.Find("JuiceData/juice1"); hide.juice2 = GameObject.Find("JuiceData/juice2"); hide.juice3 = GameObject.Find("JuiceData/juice3");
+
+		// the tutorial's step prompts, shown one at a time by the code
+		foreach (string step in new[] { "tut_bowlTap", "tut_soupTap", "tut_savingPanTap" }) Obj("panel_tut/" + step).SetActive(false);
 
 		// the store, opened from the game too
 		JombieStore();

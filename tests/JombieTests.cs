@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -20,8 +21,11 @@ public class JombieTests
 		return s.Run("click jombie_LevelScreen OnMode1_LevelBtnClick " + level, "wait 3.1");
 	}
 
-	// Serves everything the seated customer ordered (a bowl of red soup, an octopus on a plate, a balloon)
-	// and returns the items' prices.
+	static readonly Dictionary<string, int> Prices = new Dictionary<string, int>
+		{ { "red_soop", 65 }, { "octopus", 80 }, { "red_sas", 5 }, { "ballon", 3 }, { "candy3", 25 }, { "hat", 2 } };
+
+	// Serves everything the seated customer ordered (a bowl of red soup, an octopus on a plate with its sauces, a balloon,
+	// a candy, a hat) and returns the items' prices.
 	static int Serve(Session s, string customer)
 	{
 		int prices = 0;
@@ -29,12 +33,26 @@ public class JombieTests
 		{
 			string[] w = line.Trim().Split(' ');
 			if (w.Length < 3 || !w[1].StartsWith("[order") || w[1].StartsWith("[ordered")) continue;
+			string[] parts = w[0].Split('+');
 			if (w[0] == "red_soop") s.Run("tap generatedBowls", "tap soupRed", "wait 13");
-			if (w[0] == "octopus") s.Run("tap ocotpus_bowl", "wait 3.2", "tap generatePlate1", "drop octopus1 plate(Clone)");
-			s.Run("drop " + (w[0] == "octopus" ? "plate(Clone)" : w[0]) + " " + customer, "wait 0.2");
-			prices += w[0] == "red_soop" ? 65 : w[0] == "octopus" ? 80 : 3;
+			if (parts[0] == "octopus") s.Run("tap ocotpus_bowl", "wait 3.2", "tap generatePlate1", "drop octopus1 plate(Clone)");
+			foreach (string sauce in parts.Skip(1)) s.Run("drop " + sauce + " plate(Clone)");
+			s.Run("drop " + (parts[0] == "octopus" ? "plate(Clone)" : w[0]) + " " + customer, "wait 0.2");
+			prices += parts.Sum(p => Prices[p]);
 		}
 		return prices;
+	}
+
+	// Serves the seated customers and takes their payments until the level ends, then lets its prompt count up.
+	static void ServeAll(Session s)
+	{
+		for (int i = 0; i < 100 && s.Run("active levelCompletePrompt") != "true"; i++)
+		{
+			foreach (string c in new[] { "customer_1", "customer_2", "customer_3" })
+				if (s.Run("active " + c + "/order") == "true") { Serve(s, c); s.Run("tap " + c.Substring(9)); }
+			s.Run("wait 1");
+		}
+		s.Run("wait 15");
 	}
 
 	[Fact]
@@ -107,13 +125,7 @@ public class JombieTests
 		int start = s.Pref("Total_Cash");
 
 		s.Run("click loadLevels_jombie reloadBtn", "wait 0.6");
-		for (int i = 0; i < 80 && s.Run("active levelCompletePrompt") != "true"; i++)
-		{
-			foreach (string c in new[] { "customer_1", "customer_2" })
-				if (s.Run("active " + c + "/order") == "true") { Serve(s, c); s.Run("tap " + c.Substring(9)); }
-			s.Run("wait 1");
-		}
-		s.Run("wait 15");
+		ServeAll(s);
 		Assert.StartsWith("3,0,", s.Run("pref starM1_jombie"));
 		Assert.StartsWith("1,1,0,", s.Run("pref isUnlockMode1_jombie"));
 		int earned = int.Parse(s.Run("label coins")), bonus = int.Parse(s.Run("label levelCompletePrompt/bonus_box/bonus"));
@@ -127,12 +139,26 @@ public class JombieTests
 		Session s = AtLevelScreen(0, "isRedSoupBought_Jombie 1");
 		Play(s, 2);
 		Assert.Equal("true", s.Run("active panel_tut/tut_bowlTap"));
+		Assert.Equal("false", s.Run("active panel_tut/tut_soupTap"));
 		s.Run("tap generatedBowls");
+		Assert.Equal("false", s.Run("active panel_tut/tut_bowlTap"));
 		Assert.Equal("true", s.Run("active panel_tut/tut_soupTap"));
 		Assert.Equal("10", s.Run("wait 2", "label sec"));
 		s.Run("tap soupRed");
 		Assert.Equal(0, s.Pref("isZombieTut_start"));
 		Assert.Equal("false", s.Run("active panel_tut/tut_soupTap"));
 		Assert.NotEqual("10", s.Run("wait 2", "label sec"));
+	}
+
+	[Fact]
+	public void Level9IsWonWithCandiesSaucesAndHats()
+	{
+		Session s = AtLevelScreen(100, "isUnlockMode1_jombie " + string.Join(",", Enumerable.Repeat("1", 9).Concat(Enumerable.Repeat("0", 36))),
+			"isRedSoupBought_Jombie 1", "isCandy3Bought_Jombie 1", "candy3Count_Jombie 10", "isRedSasBought_Jombie 1", "ishatBought_Jombie 1");
+		Assert.Equal("scene JombieRestaurant", Play(s, 9));
+		ServeAll(s);
+		Assert.NotEqual("0", s.Run("pref starM1_jombie").Split(',')[8]);
+		Assert.Equal("1", s.Run("pref isUnlockMode1_jombie").Split(',')[9]);
+		Assert.True(s.Pref("candy3Count_Jombie") < 10);
 	}
 }
