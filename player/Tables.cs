@@ -486,6 +486,8 @@ public static class Tables
 		hide.redSas = GameObject.Find("toppings/red_sas"); hide.greenSas = GameObject.Find("toppings/green_sas"); hide.YellowSas = GameObject.Find("toppings/yellow_sas");
 		hide.pudding1 = GameObject.Find("toppings/egg"); hide.pudding2 = GameObject.Find("toppings/sandwitch"); hide.pudding3 = GameObject.Find("toppings/fruits");
 		hide.hats = GameObject.Find("toppings/hats");
+		hide.fishs = GameObject.Find("fish_bowl"); hide.prowns = GameObject.Find("mashroom_bowl");
+		hide.redBowl_generator = GameObject.Find("generatedBowls"); hide.greenBowl_generator = GameObject.Find("generatedGreenBowls");
 		hide.juice1 = GameObject.Find("JuiceData/juice1"); hide.juice2 = GameObject.Find("JuiceData/juice2"); hide.juice3 = GameObject.Find("JuiceData/juice3");
 
 		// the tutorial's step prompts, shown one at a time by the code
