@@ -517,6 +517,12 @@ public static class Tables
 		items.tea_machine_2nd = Obj("teaGenerator/tea_place2");
 		items.coffee_machine_1st = Obj("coffeeGenerator/coffee_place1");
 		items.coffee_machine_2nd = Obj("coffeeGenerator/coffee_place2");
+
+		// the in-game store, with the locks of the 7 items that open with the levels
+		store_scripts_newIsland store = Obj("Panel_store", typeof(store_scripts_newIsland)).GetComponent<store_scripts_newIsland>();
+		int[] levels = { 3, 7, 10, 14, 16, 18, 26 };
+		store.item_locks_mode1_island3 = new GameObject[7];
+		for (int i = 0; i < 7; i++) store.item_locks_mode1_island3[i] = Obj("Window_Panel_Food/locked_" + levels[i]);
 	}
 
 	static void NewIslandStore()

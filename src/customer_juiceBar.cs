@@ -340,10 +340,12 @@ public class customer_juiceBar : MonoBehaviour {
 		foreach(Transform orderList in gameObject.transform.FindChild("order").gameObject.transform){
 			if(orderList.transform.tag == "ordered+donut"){
 				itemServed++;
+				totalAmount = totalAmount + IP.ShakeAndJuicePrice("donut");
 				PlayerPrefs.SetInt("puddingServeCounting",PlayerPrefs.GetInt("puddingServeCounting") + 1);
 			}
 			else if(orderList.transform.tag == "ordered+corneto"){
 				itemServed++;
+				totalAmount = totalAmount + IP.ShakeAndJuicePrice("corneto");
 				PlayerPrefs.SetInt("puddingServeCounting",PlayerPrefs.GetInt("puddingServeCounting") + 1);
 			}
 			else if(orderList.transform.tag == "ordered+ball"){

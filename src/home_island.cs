@@ -105,7 +105,7 @@ public partial class home : MonoBehaviour {
 			soundHandler.GetComponent<AudioSource> ().mute = false;
 		}
 		home_pg = GameObject.Find ("home");
-		mode1_pg = GameObject.Find ("mode1_panel");
+		mode1_pg = GameObject.Find ("mode1_panel_newIsland");
 		exit_pg = GameObject.Find ("exit_pg");
 		upperPrompt = GameObject.Find ("upperPrompt");
 		currentMode1Star = GameObject.Find ("currentMode1Star");

@@ -12,7 +12,7 @@ public class loadLevels_newIsland : MonoBehaviour {
 	private GameObject customerLeft_lbl, levelCompletePrompt, levelFailedPrompt, pauseBtn, shine, panel_tut;
 	private GameObject mint, sec, current_cash, total_Cash, xp_bar, xp_current, xp_max, xp_level;
 	private GameObject coins, serverd_customer, lost_customer, coins_fail, serverd_customer_fail, lost_customer_fail;
-	private GameObject soundHandler;
+	private GameObject soundHandler, paused_prompt, Panel_store;
 	private byte oneTym;
 	private int tym_mint, tym_sec;
 	private int currentLevelStar;
@@ -23,6 +23,10 @@ public class loadLevels_newIsland : MonoBehaviour {
 		soundHandler = GameObject.Find ("SoundController1");
 		soundHandler.transform.FindChild ("BG").gameObject.GetComponent<AudioSource> ().mute = !gamelogic_engine.isBGSound;
 		soundHandler.GetComponent<AudioSource> ().mute = !gamelogic_engine.isSound;
+		Panel_store = GameObject.Find ("Panel_store");
+		Panel_store.SetActive (false);
+		paused_prompt = GameObject.Find ("pause_prompt");
+		paused_prompt.SetActive (false);
 
 		moveShine = false;
 		isStoreOpenInGamePlay = false;
@@ -260,6 +264,71 @@ public class loadLevels_newIsland : MonoBehaviour {
 		levelController_newIsland.currentLevel++;
 		lastModeLoaded = 1;
 		Application.LoadLevel ("home");
+	}
+
+	void pause_btn ()
+	{
+		SoundController.Static.PlaypromptCome ();
+		if (!levelCompletePrompt.activeSelf || !levelFailedPrompt.activeSelf) {
+			pauseBtn.GetComponent<Animator> ().enabled = true;
+			paused_prompt.transform.FindChild ("black").gameObject.SetActive (true);
+			int cus = System.Convert.ToInt32 (customerLeft_lbl.GetComponent<UILabel> ().text);
+			paused_prompt.transform.FindChild ("Objective_prompt/pauseCustomers").gameObject.GetComponent<UILabel> ().text = cus.ToString ();
+			paused_prompt.transform.FindChild ("Objective_prompt/pauseMoney").gameObject.GetComponent<UILabel> ().text = manager.levelTarget.ToString ();
+			int s = System.Convert.ToInt32 (mint.GetComponent<UILabel> ().text) * 60 + System.Convert.ToInt32 (sec.GetComponent<UILabel> ().text);
+			paused_prompt.transform.FindChild ("Objective_prompt/pausetym").gameObject.GetComponent<UILabel> ().text = s.ToString () + "s";
+			StartCoroutine ("pauseCoroutine");
+		}
+	}
+
+	IEnumerator pauseCoroutine ()
+	{
+		yield return new WaitForSeconds (0.2f);
+		pauseBtn.SetActive (false);
+		paused_prompt.SetActive (true);
+		AudioListener.volume = 0;
+		yield return new WaitForSeconds (.4f);
+		Time.timeScale = 0f;
+		StopCoroutine ("pauseCoroutine");
+	}
+
+	void storeBtn ()
+	{
+		Time.timeScale = 1f;
+		isStoreOpenInGamePlay = true;
+		Panel_store.SetActive (true);
+		GameObject a = Panel_store.transform.FindChild ("extra").gameObject;
+		a.GetComponent<TweenAlpha> ().PlayForward ();
+		a.GetComponent<TweenAlpha> ().ResetToBeginning ();
+		a.GetComponent<TweenAlpha> ().Play ();
+		StartCoroutine ("false_enter");
+	}
+
+	IEnumerator false_enter ()
+	{
+		GameObject a = Panel_store.transform.FindChild ("extra").gameObject;
+		a.GetComponent<UI2DSprite> ().enabled = false;
+		yield return new WaitForSeconds (0.1f);
+		a.GetComponent<UI2DSprite> ().enabled = true;
+		StopCoroutine ("false_enter");
+	}
+
+	void resume_btn ()
+	{
+		paused_prompt.transform.FindChild ("black").gameObject.SetActive (false);
+		AudioListener.volume = 1;
+		Time.timeScale = 1f;
+		SoundController.Static.Play_btnSound ();
+		pauseBtn.GetComponent<Animator> ().enabled = false;
+		StartCoroutine ("resumeCoroutine");
+	}
+
+	IEnumerator resumeCoroutine ()
+	{
+		yield return new WaitForSeconds (0.4f);
+		pauseBtn.SetActive (true);
+		paused_prompt.SetActive (false);
+		StopCoroutine ("resumeCoroutine");
 	}
 
 	void reloadBtn ()

@@ -8,13 +8,27 @@ public partial class store_jombie : MonoBehaviour {
 		case 1:
 			switch(upgradedLevel_no)
 			{
+			case 9:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparation time 9s to 7s";
+				break;
 			case 8:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparation time 8s to 6s";
+				break;
+			case 7:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparation time 7s to 5s";
 				break;
 			case 6:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparation time 6s to 4s";
 				break;
+			case 5:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparation time 5s to 4s";
+				break;
 			case 4:
+				if(selectedMachine.name=="Buy_redSoup" || selectedMachine.name=="Buy_GreenSoup"){
+					selectedMachine.transform.FindChild("upgrade_data/upgraded").gameObject.GetComponent<UILabel>().text="Upgraded";
+					selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparation time 4s";
+					break;
+				}
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparation time 4s to 3s";
 				break;
 			case 3:
@@ -29,13 +43,27 @@ public partial class store_jombie : MonoBehaviour {
 		case 2:
 			switch(upgradedLevel_no)
 			{
+			case 9:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparación hora 9s a 7s";
+				break;
 			case 8:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparación hora 8s a 6s";
+				break;
+			case 7:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparación hora 7s a 5s";
 				break;
 			case 6:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparación hora 6s a 4s";
 				break;
+			case 5:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparación hora 5s a 4s";
+				break;
 			case 4:
+				if(selectedMachine.name=="Buy_redSoup" || selectedMachine.name=="Buy_GreenSoup"){
+					selectedMachine.transform.FindChild("upgrade_data/upgraded").gameObject.GetComponent<UILabel>().text="actualizado";
+					selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparación hora 4s";
+					break;
+				}
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparación hora 4s a 3s";
 				break;
 			case 3:
@@ -49,13 +77,27 @@ public partial class store_jombie : MonoBehaviour {
 		case 3:
 			switch(upgradedLevel_no)
 			{
+			case 9:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Préparation temps 9s à 7s";
+				break;
 			case 8:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Préparation temps 8s à 6s";
+				break;
+			case 7:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Préparation temps 7s à 5s";
 				break;
 			case 6:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Préparation temps 6s à 4s";
 				break;
+			case 5:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Préparation temps 5s à 4s";
+				break;
 			case 4:
+				if(selectedMachine.name=="Buy_redSoup" || selectedMachine.name=="Buy_GreenSoup"){
+					selectedMachine.transform.FindChild("upgrade_data/upgraded").gameObject.GetComponent<UILabel>().text="mis à jour";
+					selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Préparation temps 4s";
+					break;
+				}
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Préparation temps 4s à 3s";
 				break;
 			case 3:
@@ -69,13 +111,27 @@ public partial class store_jombie : MonoBehaviour {
 		case 4:
 			switch(upgradedLevel_no)
 			{
+			case 9:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="подготовка время 9s к 7s";
+				break;
 			case 8:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="подготовка время 8s к 6s";
+				break;
+			case 7:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="подготовка время 7s к 5s";
 				break;
 			case 6:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="подготовка время 6s к 4s";
 				break;
+			case 5:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="подготовка время 5s к 4s";
+				break;
 			case 4:
+				if(selectedMachine.name=="Buy_redSoup" || selectedMachine.name=="Buy_GreenSoup"){
+					selectedMachine.transform.FindChild("upgrade_data/upgraded").gameObject.GetComponent<UILabel>().text="модернизирована";
+					selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="подготовка время 4s";
+					break;
+				}
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="подготовка время 4s к 3s";
 				break;
 			case 3:
@@ -89,13 +145,27 @@ public partial class store_jombie : MonoBehaviour {
 		case 5:
 			switch(upgradedLevel_no)
 			{
+			case 9:
+				selectedMachine.transform.FindChild ("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel> ().text = "Persiapan waktu 9s untuk 7s";
+				break;
 			case 8:
 				selectedMachine.transform.FindChild ("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel> ().text = "Persiapan waktu 8s untuk 6s";
+				break;
+			case 7:
+				selectedMachine.transform.FindChild ("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel> ().text = "Persiapan waktu 7s untuk 5s";
 				break;
 			case 6:
 				selectedMachine.transform.FindChild ("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel> ().text = "Persiapan waktu 6s untuk 4s";
 				break;
+			case 5:
+				selectedMachine.transform.FindChild ("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel> ().text = "Persiapan waktu 5s untuk 4s";
+				break;
 			case 4:
+				if(selectedMachine.name=="Buy_redSoup" || selectedMachine.name=="Buy_GreenSoup"){
+					selectedMachine.transform.FindChild ("upgrade_data/upgraded").gameObject.GetComponent<UILabel> ().text = "upgrade";
+					selectedMachine.transform.FindChild ("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel> ().text = "Persiapan waktu 4s";
+					break;
+				}
 				selectedMachine.transform.FindChild ("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel> ().text = "Persiapan waktu 4s untuk 3s";
 				break;
 			case 3:
@@ -109,13 +179,27 @@ public partial class store_jombie : MonoBehaviour {
 		case 6:
 			switch(upgradedLevel_no)
 			{
+			case 9:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparação Tempo 9s para 7s";
+				break;
 			case 8:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparação Tempo 8s para 6s";
+				break;
+			case 7:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparação Tempo 7s para 5s";
 				break;
 			case 6:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparação Tempo 6s para 4s";
 				break;
+			case 5:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparação Tempo 5s para 4s";
+				break;
 			case 4:
+				if(selectedMachine.name=="Buy_redSoup" || selectedMachine.name=="Buy_GreenSoup"){
+					selectedMachine.transform.FindChild("upgrade_data/upgraded").gameObject.GetComponent<UILabel>().text="atualizado";
+					selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparação Tempo 4s";
+					break;
+				}
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Preparação Tempo 4s para 3s";
 				break;
 			case 3:
@@ -130,13 +214,27 @@ public partial class store_jombie : MonoBehaviour {
 		case 8:
 			switch(upgradedLevel_no) 
 			{
+			case 9:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Praeparatio tempus 9s ad 7s";
+				break;
 			case 8:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Praeparatio tempus 8s ad 6s";
+				break;
+			case 7:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Praeparatio tempus 7s ad 5s";
 				break;
 			case 6:
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Praeparatio tempus 6s ad 4s";
 				break;
+			case 5:
+				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Praeparatio tempus 5s ad 4s";
+				break;
 			case 4:
+				if(selectedMachine.name=="Buy_redSoup" || selectedMachine.name=="Buy_GreenSoup"){
+					selectedMachine.transform.FindChild("upgrade_data/upgraded").gameObject.GetComponent<UILabel>().text="upgraded";
+					selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Praeparatio tempus 4s";
+					break;
+				}
 				selectedMachine.transform.FindChild("upgrade_data/upgrade_description").gameObject.GetComponent<UILabel>().text="Praeparatio tempus 4s ad 3s";
 				break;
 			case 3:

@@ -64,6 +64,11 @@ public class JombieTests
 		Assert.Equal("true", s.Run("active sry_panel"));
 		Assert.Equal(500, s.Pref("Total_Cash"));
 		Assert.Equal(0, s.Pref("isGreenSoupBought_Jombie"));
+		s.Run("click store_jombie machine_btn");
+		Assert.Equal("Preparation time 9s to 7s", s.Run("label Buy_redSoup/upgrade_data/upgrade_description"));
+		s.Run("pref selectLanguage 2", "pref greenBolierTimer_Jombie 4", "click store_jombie machine_btn");
+		Assert.Equal("Preparación hora 9s a 7s", s.Run("label Buy_redSoup/upgrade_data/upgrade_description"));
+		Assert.Equal("Preparación hora 4s", s.Run("label Buy_GreenSoup/upgrade_data/upgrade_description"));
 		Assert.Equal("scene LevelScreen_jombie", s.Run("click store_jombie backBtn", "wait 0.5"));
 		Assert.Equal("scene JombieRestaurant", Play(s, 2));
 	}

@@ -50,6 +50,17 @@ public class JuiceBarTests
 		s.Run("tap 1", "wait 2");
 		Assert.Equal(paid.ToString(), s.Run("label current_cash"));
 		Assert.Equal(paid, s.Pref("Total_Cash"));
+
+		// level 7's first customer (with this seed) orders a juice and a cornetto: served the cornetto alone, it pays its price
+		foreach (int upgrade in new[] { 0, 1 })
+		{
+			Session c = new Session();
+			UnityEngine.Random.InitState(11);
+			c.Run("pref juiceBarTut 0", "pref isCornettoBought_juiceBar 1", "pref cornettoCount_juiceBar 1", "pref cornettoUpgradeNo_juiceBar " + upgrade,
+				"pref isUnlockMode1_juiceBar " + Levels(1, 1, 1, 1, 1, 1, 1), "load LevelScreen", "click juiceBarlevelScreenHandling OnMode1_LevelBtnClick 7", "wait 11.1");
+			c.Run("drop cornetto/corneto customer_1", "wait 32");
+			Assert.Equal((20 + 5 * upgrade).ToString(), c.Run("label 1"));
+		}
 	}
 
 	[Fact]

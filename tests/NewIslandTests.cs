@@ -30,7 +30,8 @@ public class NewIslandTests
 	public void LevelPanelShowsLocksAndStarsAndLevel3AsksForFruitsUntilBought()
 	{
 		Session s = new Session();
-		s.Run("pref isUnlockMode1_newIsland " + Levels(1, 1, 1), "pref starM1_newIsland " + Levels(3, 1), "load home");
+		s.Run("pref isUnlockMode1_newIsland " + Levels(1, 1, 1), "pref starM1_newIsland " + Levels(3, 1), "load home", "click home mode1_btn");
+		Assert.Equal("true", s.Run("active mode1_panel_newIsland"));
 		Assert.Contains("  Star3 [Untagged] active", Find(s, "1/Star3"));
 		Assert.Contains("  Star2 [Untagged] inactive", Find(s, "2/Star2"));
 		Assert.Contains("lockedLayer [Untagged] active", Find(s, "4"));
@@ -94,6 +95,7 @@ public class NewIslandTests
 		Assert.True(bonus > 0);
 		Assert.Equal(66 + bonus, s.Pref("Total_Cash"));
 		s.Run("click loadLevels_newIsland nextBtn");
+		Assert.Equal("true", s.Run("active mode1_panel_newIsland"));
 		Assert.Contains("lockedLayer [Untagged] inactive", Find(s, "2"));
 	}
 
@@ -116,6 +118,25 @@ public class NewIslandTests
 		s.Run("click store_scripts_newIsland UpgradePanMachine");
 		Assert.Equal("true", s.Run("active sry_panel"));
 		Assert.Equal(6, s.Pref("omaletteTimer_newIsland"));
+	}
+
+	[Fact]
+	public void PauseStopsTheClockAndTheStoreOverItBuysOrSaysSorryAndClosesBackToThePause()
+	{
+		Session s = Level(1, "pref isNewIslandTut 0", "pref Total_Cash 1500");
+		s.Run("wait 3", "click loadLevels_newIsland pause_btn", "wait 1");
+		string[] prompt = new[] { "pauseCustomers", "pauseMoney", "pausetym" }.Select(l => s.Run("label pause_prompt/Objective_prompt/" + l)).ToArray();
+		Assert.Equal(new[] { "3", "60", "57s" }, prompt);
+		s.Run("wait 10");
+		Assert.Equal("57", s.Run("label sec"));
+		s.Run("click loadLevels_newIsland storeBtn", "click store_scripts_newIsland buy_fruits", "click store_scripts_newIsland buy_brockli");
+		Assert.Equal("true", s.Run("active Panel_store"));
+		Assert.Equal(new[] { 1, 0, 300 }, new[] { s.Pref("isFruitsBought"), s.Pref("isBrockliBought"), s.Pref("Total_Cash") });
+		Assert.Equal("true", s.Run("active sry_panel"));
+		s.Run("click store_scripts_newIsland backBtn", "wait 5");
+		Assert.Equal(new[] { "false", "true", "57" }, new[] { s.Run("active Panel_store"), s.Run("active pause_prompt"), s.Run("label sec") });
+		s.Run("click loadLevels_newIsland resume_btn", "wait 5");
+		Assert.Equal(new[] { "false", "52" }, new[] { s.Run("active pause_prompt"), s.Run("label sec") });
 	}
 
 	[Fact]
