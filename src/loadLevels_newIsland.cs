@@ -333,12 +333,16 @@ public class loadLevels_newIsland : MonoBehaviour {
 
 	void reloadBtn ()
 	{
+		AudioListener.volume = 1;
+		Time.timeScale = 1f;
 		SoundController.Static.Play_btnSound ();
 		Application.LoadLevel ("newIsland_1");
 	}
 
 	void homeBtn ()
 	{
+		AudioListener.volume = 1;
+		Time.timeScale = 1f;
 		SoundController.Static.Play_btnSound ();
 		Application.LoadLevel ("home");
 	}
