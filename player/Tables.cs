@@ -65,6 +65,7 @@ public static class Tables
 	{
 		Obj("dailyBonus", typeof(daily_bonus_new)).GetComponent<daily_bonus_new>().homeCoinLabel = GameObject.Find("total_cash");
 		Obj("Engine", typeof(gamelogic_engine));
+		Obj("Achievements", typeof(Achievements)); // its Awake zeroes the counts that the level controllers then fill
 		// the islands' level controllers and keys run on home, before their level screens and stores
 		// (a fresh game saves their empty level data here, which the managers' conditions read)
 		Obj("islandLevels", typeof(levelController_juiceBar), typeof(levelController_beach), typeof(levelController_jombie),
@@ -109,7 +110,7 @@ public static class Tables
 		ship.coin_ = GameObject.Find("coin_thief");
 		ship.dailybonus = dailyPanel;
 		Obj("THIEF_tut", typeof(ship_animTut)).GetComponent<ship_animTut>().ship = GameObject.Find("THIEF_tut/THIEF_ship");
-		Obj("Achievements", typeof(Achievements)).GetComponent<Achievements>().totalCoinLabel = cash;
+		Obj("Achievements").GetComponent<Achievements>().totalCoinLabel = cash;
 		Obj("AdColony", typeof(AdColonyManager), typeof(testfile));
 		Obj("videoAd", typeof(AdCoVideoAdCalling)).GetComponent<AdCoVideoAdCalling>().homeCoinsLbl = cash;
 	}
@@ -167,8 +168,18 @@ public static class Tables
 		Obj("generateGlass", typeof(generateGlass));
 		Obj("generateShakeGlass", typeof(generateGlass));
 		Obj("mint"); // the timer's minutes label, found by name before the mint topping
-		foreach (string t in new[] { "umbrella", "mint", "cherry", "icecream" })
-			Child(Obj("toppings/" + t, typeof(toppingsFunctionality)), "GameObject", typeof(testingChild));
+		// a topping is used up in its glass: each one as many times as the level that orders it most (45, 32, 29, 36)
+		// does, under one object of its name that hideItems shows and hides
+		string[] toppings = { "umbrella", "mint", "cherry", "icecream" };
+		int[] most = { 47, 18, 24, 25 };
+		for (int i = 0; i < toppings.Length; i++)
+			for (int n = 0; n < most[i]; n++)
+			{
+				GameObject t = new GameObject(toppings[i]);
+				t.transform.parent = Obj("toppings/" + toppings[i]).transform;
+				t.AddComponent(typeof(toppingsFunctionality));
+				Child(t, "GameObject", typeof(testingChild));
+			}
 		Obj("iceMaker", typeof(iceCubeFunctionality));
 		Obj("iceMaker/icePos1");
 		Obj("iceMaker/icePos2");
@@ -184,6 +195,7 @@ public static class Tables
 		hide.shakeGlass = GameObject.Find("generateShakeGlass");
 		hide.mint = GameObject.Find("toppings/mint");
 		Obj("dustbin").tag = "dustBin";
+		Obj("InGamePanel/pause_btn"); // the level's pause button, that the tutorials show again
 		foreach (string t in new[] { "tut_anarTap", "tut_glassTap", "tut_dropJuice", "tut_kiwiTap", "tut_shakeglassTap", "tut_dropshake" })
 			Obj("panel_tut/" + t).SetActive(false);
 		// the store behind the store button
@@ -274,6 +286,8 @@ public static class Tables
 		hide.whiteSas = toppings[0]; hide.redSas = toppings[1]; hide.YellowSas = toppings[2]; hide.whiteMintSas = toppings[3]; hide.greenSas = toppings[4];
 		hide.pudding1 = toppings[5]; hide.pudding2 = toppings[6]; hide.pudding3 = toppings[7];
 		hide.crabs = crab; hide.prowns = prawn; hide.chiken = turkey; hide.tonaFish = tuna;
+		foreach (string t in new[] { "tut_PlateTap", "tut_FishTap", "tut_dropFishTap", "tut_TonaFishPlateTap", "tut_turkeyTap", "tut_savingPanTap", "tut_cocoTap" })
+			Obj("panel_tut/" + t).SetActive(false);
 
 		// the in-game store, with the locks of the 12 items that open with the levels
 		store_beach store = Obj("Panel_store", typeof(store_beach), typeof(store_language_beach)).GetComponent<store_beach>();
@@ -497,6 +511,7 @@ public static class Tables
 		Obj("coffeeGenerator/coffee_place1/place1").transform.position = new Vector3(3f, 0f, 0f);
 		Obj("coffeeGenerator/coffee_place2/place2").transform.position = new Vector3(4f, 0f, 0f);
 		Obj("coffeeGenerator", typeof(drink_generate_newIsland));
+		Obj("dustbin").tag = "dustBin";
 		Obj("ciambella_bowl", typeof(puddingGenerator_newIsland));
 		Obj("corneto-vuoto_bowl", typeof(puddingGenerator_newIsland));
 		Obj("tri_color_cake_bowl", typeof(puddingGenerator_newIsland));

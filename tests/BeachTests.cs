@@ -97,11 +97,13 @@ public class BeachTests
 		Session s = new Session();
 		s.Run("pref isUnlockMode1_beach " + Levels(1), "load LevelScreen_beach", "click beachLevelScreen OnMode1_LevelBtnClick 1", "wait 3.1");
 		Assert.Equal("true", s.Run("active panel_tut/tut_PlateTap"));
+		Assert.Equal("false", s.Run("active panel_tut/tut_FishTap"));
 		Assert.Equal("false", s.Run("active pause_btn"));
 		s.Run("tap generatePlate1");
 		Assert.Equal("true", s.Run("active panel_tut/tut_FishTap"));
 		s.Run("tap fish_bowl", "wait 8");
 		Assert.Equal("true", s.Run("active panel_tut/tut_dropFishTap"));
+		Assert.Equal("false", s.Run("active panel_tut/tut_cocoTap"));
 		s.Run("drop fish1 plate_beach(Clone)", "wait 0.6");
 		Assert.Equal("true", s.Run("active panel_tut/tut_cocoTap"));
 		Assert.Equal(1, s.Pref("isFirstTutbeach"));

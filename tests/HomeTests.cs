@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -7,8 +8,9 @@ public class HomeTests
 	public void StartShowsSavedCashAndLocksIslandsByStars()
 	{
 		Session s = new Session();
-		s.Run("pref Total_Cash 1234", "pref restaurant1_totalStars 449", "load home");
+		s.Run("pref Total_Cash 1234", "pref restaurant1_totalStars 449", "pref isUnlockMode1_beach 1,1,1,1,1,1,1,1,1,1" + string.Concat(Enumerable.Repeat(",0", 35)), "load home");
 		Assert.Equal("1234", s.Run("label total_cash"));
+		Assert.Equal(12, s.Pref("TotalLevelCompleted")); // 10 beach levels open, the zombie and new island's first
 		Assert.Equal("true", s.Run("active islandLocked_btn"));
 		Assert.Equal("true", s.Run("active islandLocked_beach_btn"));
 		Assert.Equal("true", s.Run("active islandLocked_zombie_btn"));

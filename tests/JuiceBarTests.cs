@@ -53,15 +53,27 @@ public class JuiceBarTests
 	}
 
 	[Fact]
-	public void ToppingsRenameTheGlass()
+	public void ToppingsRenameTheGlassAndEachUmbrellaJuiceOfLevel3GetsAnUmbrella()
 	{
-		Session s = Level(2, "pref juiceBarTut 0", "pref juiceBar_shakeTut 0", "pref isMintBought 1", "pref isIceMakerBought 1",
-			"pref isCherryBought 1", "pref isIcecreamBought_juiceBar 1");
+		Session s = Level(3, "pref juiceBarTut 0", "pref isMintBought 1", "pref isIceMakerBought 1", "pref isCherryBought 1",
+			"pref isIcecreamBought_juiceBar 1", "pref isUmbrellaBought 1", "pref GlassNumber 2", "pref RedJuiceMakingTime 3");
 		s.Run("tap juiceRedRaw", "tap shakeGreenRaw", "tap iceMaker", "wait 9", "tap generateGlass", "tap generateShakeGlass",
 			"drop redMachine/anar_juice glass1", "drop kiwiShake_mixer/kiwi_shack sg1");
-		s.Run("drop ice anar_juice", "drop toppings/mint anar_juice_ice", "drop toppings/cherry kiwi_shack", "drop toppings/icecream kiwi_shack_cherry");
+		s.Run("drop ice anar_juice", "drop toppings/mint/mint anar_juice_ice", "drop toppings/cherry/cherry kiwi_shack", "drop toppings/icecream/icecream kiwi_shack_cherry");
 		Assert.StartsWith("anar_juice_ice_mint [fullGlass]", s.Run("find anar_juice_ice_mint"));
 		Assert.StartsWith("kiwi_shack_icecream_cherry [fullGlass]", s.Run("find kiwi_shack_icecream_cherry"));
+		// the level orders six umbrella juices: two are served, each with an umbrella of its own
+		int served = 0;
+		for (int t = 0; t < 60 && served < 2; t++, s.Run("wait 1"))
+		{
+			string c = new[] { "customer_1", "customer_2" }.FirstOrDefault(n => s.player.Run("find " + n + "/order").Contains("anar_juice_umbrella [order+juice] active"));
+			if (c == null) continue;
+			s.Run("tap juiceRedRaw", "wait 4", "tap generateGlass", "drop redMachine/anar_juice glass2", "drop toppings/umbrella/umbrella anar_juice",
+				"drop anar_juice_umbrella " + c, "wait 0.2");
+			Assert.Contains("anar_juice_umbrella [ordered+juice]", s.player.Run("find " + c + "/order"));
+			served++;
+		}
+		Assert.Equal(2, served);
 	}
 
 	[Fact]
@@ -128,6 +140,7 @@ public class JuiceBarTests
 		s.Run("drop redMachine/anar_juice glass1");
 		Assert.Equal(0, s.Pref("juiceBarTut"));
 		Assert.Equal("false", s.Run("active tut_dropJuice"));
+		Assert.Equal("true", s.Run("active pause_btn"));
 
 		s.Run("pref isUnlockMode1_juiceBar " + Levels(1, 1), "load LevelScreen", "click juiceBarlevelScreenHandling OnMode1_LevelBtnClick 2", "wait 3.2");
 		Assert.Equal("false", s.Run("active tut_anarTap"));
@@ -139,6 +152,7 @@ public class JuiceBarTests
 		s.Run("drop kiwiShake_mixer/kiwi_shack sg1");
 		Assert.Equal(0, s.Pref("juiceBar_shakeTut"));
 		Assert.Equal("false", s.Run("active tut_dropshake"));
+		Assert.Equal("true", s.Run("active pause_btn"));
 		s.Run("load LevelScreen", "click juiceBarlevelScreenHandling OnMode1_LevelBtnClick 2", "wait 3.2");
 		Assert.Equal("false", s.Run("active tut_kiwiTap"));
 	}

@@ -55,7 +55,7 @@ public class NewIslandTests
 	}
 
 	[Fact]
-	public void CoffeeLatteAndPuddingFromStockGoToTheCustomersWhoOrderedThem()
+	public void CoffeeLatteAndPuddingFromStockGoToTheCustomersWhoOrderedThemAndAWastedCoffeeToTheDustbin()
 	{
 		Session s = Level(10, "pref isUnlockMode1_newIsland " + Levels(1, 1, 1, 1, 1, 1, 1, 1, 1, 1), "pref isNewIslandTut 0",
 			"pref isCornetoBought 1", "pref corneto_no_newIsland 10");
@@ -68,6 +68,11 @@ public class NewIslandTests
 		Assert.Contains("[ordered+coffee]", Find(s, coffee + "/order"));
 		Assert.Contains("[ordered+corneto]", Find(s, pudding + "/order"));
 		Assert.Equal(9, s.Pref("corneto_no_newIsland"));
+		// the next coffee goes to waste; thrown away, the machine makes another
+		s.Run("wait 24");
+		Assert.StartsWith("tea [empty]", Find(s, "tea"));
+		s.Run("drop tea dustbin", "wait 1");
+		Assert.StartsWith("tea [order+coffee]", Find(s, "tea"));
 	}
 
 	[Fact]
