@@ -173,13 +173,16 @@ public static class Tables
 		string[] toppings = { "umbrella", "mint", "cherry", "icecream" };
 		int[] most = { 47, 18, 24, 25 };
 		for (int i = 0; i < toppings.Length; i++)
+		{
+			Transform group = Obj("toppings/" + toppings[i]).transform;
 			for (int n = 0; n < most[i]; n++)
 			{
 				GameObject t = new GameObject(toppings[i]);
-				t.transform.parent = Obj("toppings/" + toppings[i]).transform;
+				t.transform.parent = group;
 				t.AddComponent(typeof(toppingsFunctionality));
 				Child(t, "GameObject", typeof(testingChild));
 			}
+		}
 		Obj("iceMaker", typeof(iceCubeFunctionality));
 		Obj("iceMaker/icePos1");
 		Obj("iceMaker/icePos2");
@@ -576,16 +579,13 @@ public static class Tables
 		items.coffee_machine_1st = Obj("coffeeGenerator/coffee_place1");
 		items.coffee_machine_2nd = Obj("coffeeGenerator/coffee_place2");
 
-		// the in-game store, with the locks of the 7 items that open with the levels
-		store_scripts_newIsland store = Obj("Panel_store", typeof(store_scripts_newIsland)).GetComponent<store_scripts_newIsland>();
-		int[] levels = { 3, 7, 10, 14, 16, 18, 26 };
-		store.item_locks_mode1_island3 = new GameObject[7];
-		for (int i = 0; i < 7; i++) store.item_locks_mode1_island3[i] = Obj("Window_Panel_Food/locked_" + levels[i]);
+		// the store, opened from the game too
+		NewIslandStore();
 	}
 
 	static void NewIslandStore()
 	{
-		Obj("SoundController1", typeof(SoundController));
+		if (Engine.loadedLevelName == "store_newIsland") Obj("SoundController1", typeof(SoundController));
 		store_scripts_newIsland store = Obj("Panel_store", typeof(store_scripts_newIsland)).GetComponent<store_scripts_newIsland>();
 		int[] levels = { 3, 7, 10, 14, 16, 18, 26 };
 		store.item_locks_mode1_island3 = new GameObject[7];
