@@ -84,6 +84,7 @@ public class Player
 	{
 		GameObject g = Object(path);
 		if (g == null) { o.AppendLine("(none)"); return; }
+		Engine.StartWaiting();
 		if (ColliderOff(g)) { o.AppendLine("(collider off)"); return; }
 		Input.mousePosition = g.transform.position;
 		Message(g, "OnMouseDown", null);
@@ -96,18 +97,20 @@ public class Player
 	{
 		GameObject g = Object(path), t = Object(onto);
 		if (g == null || t == null) { o.AppendLine("(none)"); return; }
+		Engine.StartWaiting();
 		if (ColliderOff(g)) { o.AppendLine("(collider off)"); return; }
 		Input.mousePosition = g.transform.position;
 		Message(g, "OnMouseDown", null);
 		Input.mousePosition = t.transform.position;
 		Message(g, "OnMouseDrag", null);
 		Engine.Frame();
-		foreach (string m in new[] { "OnCollisionEnter", "OnCollisionStay" })
-		{
-			Message(g, m, new Collision(t));
-			foreach (Transform c in g.transform) Message(c.gameObject, m, new Collision(t)); // its child colliders touch too
-			Message(t, m, new Collision(g));
-		}
+		if (!ColliderOff(t) && t.activeInHierarchy) // no collision with a switched-off collider
+			foreach (string m in new[] { "OnCollisionEnter", "OnCollisionStay" })
+			{
+				Message(g, m, new Collision(t));
+				foreach (Transform c in g.transform) Message(c.gameObject, m, new Collision(t)); // its child colliders touch too
+				Message(t, m, new Collision(g));
+			}
 		Message(g, "OnMouseUp", null);
 		Engine.Frame();
 		o.AppendLine("scene " + Engine.loadedLevelName);

@@ -31,9 +31,7 @@ namespace UnityEngine
 			frame++;
 			Time.deltaTime = step * Time.timeScale;
 			gameTime += (double)step * Time.timeScale;
-			List<MonoBehaviour> live = Behaviours().ToList();
-			foreach (MonoBehaviour m in live)
-				if (!m.started && Running(m)) { m.started = true; Guard(() => Start(m)); }
+			List<MonoBehaviour> live = StartWaiting();
 			foreach (MonoBehaviour m in live) if (Running(m)) Guard(() => CallByName(m, "Update", null));
 			foreach (MonoBehaviour m in Behaviours().ToList())
 				foreach (Coroutine c in m.routines.ToArray())
@@ -42,6 +40,15 @@ namespace UnityEngine
 			foreach (MonoBehaviour m in Behaviours().ToList()) if (Running(m)) Guard(() => CallByName(m, "LateUpdate", null));
 			if (pendingLevel != null) { string l = pendingLevel; pendingLevel = null; Load(l); }
 			PlayerPrefs.Flush();
+		}
+
+		// Unity starts the scripts that became active before the frame's updates and touches.
+		public static List<MonoBehaviour> StartWaiting()
+		{
+			List<MonoBehaviour> live = Behaviours().ToList();
+			foreach (MonoBehaviour m in live)
+				if (!m.started && Running(m)) { m.started = true; Guard(() => Start(m)); }
+			return live;
 		}
 
 		// A script's exception is logged and the frame goes on, as in Unity.
