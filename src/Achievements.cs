@@ -1404,6 +1404,13 @@ public class Achievements : MonoBehaviour
 			temp = 150;
 		}
 		
+		string claimedName = g.transform.parent.FindChild("achievementName").GetComponent<UILabel>().text;
+		string getSaveString3 = PlayerPrefs.GetString("saveString");
+		if(!getSaveString3.Contains(claimedName))
+		{
+			PlayerPrefs.SetString("saveString", getSaveString3+claimedName);
+		}
+		
 		PlayerPrefs.SetInt("Total_Cash",(PlayerPrefs.GetInt("Total_Cash")+temp));
 		totalCoinLabel.GetComponent<UILabel>().text = PlayerPrefs.GetInt("Total_Cash").ToString();
 		g.transform.parent.FindChild("achievementCompleted").gameObject.SetActive(true);

@@ -62,7 +62,7 @@ public class HomeExtrasTests
 	public void AchievementListShowsUnclaimedRowsAndAClaimPaysOnce()
 	{
 		Session s = new Session();
-		string list = "send Engine getAllAcheievement Master ACE Resto|Win ACE|0|1|0|0#Tip Service|Tips|1|0|20|100";
+		string list = "send Engine getAllAcheievement Master ACE Resto|Win ACE|0|1|0|0#Tip Service|Tips|1|0|20|100#Night Chef|Cook at night|0|1|0|0";
 		s.Run("phone isLogin true", "load home", "click Achievements achievement_fn_new", list);
 		Assert.Equal("true", s.Run("active achievementPrompt"));
 		Assert.Equal("+150", s.Run("label achievement0/claimBtn/coin_lbl"));
@@ -73,6 +73,10 @@ public class HomeExtrasTests
 		s.Run("click Achievements closeAchievementPrompt", list);
 		Assert.Equal("(none)", s.Run("active achievement0"));
 		Assert.Equal("true", s.Run("active achievement1"));
+		s.Run("click Achievements achievementClaimBtn achievement2/claimBtn");   // a name the reward list lacks pays 150, once
+		Assert.Equal(300, s.Pref("Total_Cash"));
+		s.Run("click Achievements closeAchievementPrompt", list);
+		Assert.Equal("(none)", s.Run("active achievement2"));
 	}
 
 	[Fact]
