@@ -314,10 +314,10 @@ public partial class Manager_Hire : MonoBehaviour {
 		case 5:
 			managerHireMe_prompt_parent.transform.FindChild("managerName").gameObject.GetComponent<UILabel>().text = "OLIVIA akan membantu Anda untuk membuat keuntungan bagi 24x7 baik Anda tersedia atau tidak";
 			managerHireMe_prompt_parent.transform.FindChild("hireMeLabel").gameObject.GetComponent<UILabel>().text = "mempekerjakan saya";
-			managerHireMe_prompt_parent.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "Счетчик Емкость"; // Counter Capacity
-			managerHireMe_prompt_parent.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="в час прибыли";    // per hour profit
-			managerHireMe_prompt_parent.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="прокат прямо сейчас";
-			managerHireMe_prompt_parent.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="или";
+			managerHireMe_prompt_parent.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "kontra Kapasitas"; // Counter Capacity
+			managerHireMe_prompt_parent.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="per laba jam";    // per hour profit
+			managerHireMe_prompt_parent.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="mempekerjakan sekarang";
+			managerHireMe_prompt_parent.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="atau";
 			break;
 
 		case 6:
