@@ -42,10 +42,10 @@ public partial class Manager_Hire : MonoBehaviour {
 			case 5:
 				data.transform.FindChild("managerName").gameObject.GetComponent<UILabel>().text = "EMMA akan membantu Anda untuk membuat keuntungan bagi 24x7 baik Anda tersedia atau tidak";
 				data.transform.FindChild("hireMeLabel").gameObject.GetComponent<UILabel>().text = "mempekerjakan saya";
-				data.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text="Счетчик Емкость";
-				data.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="в час прибыли";
-				data.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="прокат прямо сейчас";
-				data.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="или";
+				data.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text="kontra Kapasitas";
+				data.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="per laba jam";
+				data.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="mempekerjakan sekarang";
+				data.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="atau";
 			break;
 			case 6:
 				data.transform.FindChild("managerName").gameObject.GetComponent<UILabel>().text = "EMMA vai ajudar você a fazer o lucro de 24x7 quer que você está disponível ou não";
