@@ -37,6 +37,7 @@ public class BeachTests
 		s.Run("tap 1", "tap 1", "wait 2");   // a second tap finds its collider off
 		Assert.Equal(paid.ToString(), s.Run("label current_cash"));
 		Assert.Equal(paid, s.Pref("Total_Cash"));
+		Assert.Equal((paid / 2).ToString(), PrefText(s, "xp_value"));   // half the payment, once
 	}
 
 	[Fact]
