@@ -236,7 +236,6 @@ public class OncashClick_juiceBar : MonoBehaviour {
 		PlayerPrefs.SetInt ("Total_Cash", manager.totalCash);
 		manager.xp_value = PlayerPrefs.GetFloat ("xp_value");
 		manager.xp_level = PlayerPrefs.GetInt ("xp_level");
-		manager.xp_value += temp2/2;
 		final_pos = ((manager.xp_value) / (500 * (manager.xp_level + 1))) * 100 - (50);
 		loadLevels_juiceBar.moveShine = true;
 
