@@ -706,7 +706,7 @@ public class beachDataEntry : MonoBehaviour {
 			
 			customerOrder_beach.customerWithOrder1 = 0;
 			customerOrder_beach.customerWithOrder2 = 8;
-			customerOrder_beach.customerWithOrder3 = 18;
+			customerOrder_beach.customerWithOrder3 = 8;
 			customerOrder_beach.totalLevelItems = 40;
 			
 			main_count = 0;
