@@ -210,6 +210,8 @@ public class beachLevelScreen : MonoBehaviour {
 		switch(k)
 		{
 		case 1://eng
+		case 7:
+		case 9:
 			switch(id)
 			{
 			case 5 :
