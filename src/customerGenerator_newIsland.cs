@@ -244,6 +244,9 @@ public class customerGenerator_newIsland : MonoBehaviour
 				{
 					customer1.tag = "filled";
 
+					if (characterImgNo == 11)
+						characterImgNo = 1;
+
 					if (characterImgNo == 1)
 					{
 						customer_1 = Instantiate (Resources.Load ("customers_newIsland/customer1")) as GameObject;
@@ -336,6 +339,9 @@ public class customerGenerator_newIsland : MonoBehaviour
 			{
 				customer2.tag = "filled";
 
+				if (characterImgNo == 11)
+					characterImgNo = 1;
+
 				switch (characterImgNo)
 				{
 				case 1:
@@ -418,6 +424,9 @@ public class customerGenerator_newIsland : MonoBehaviour
 			{
 				customer3.tag = "filled";
 
+				if (characterImgNo == 11)
+					characterImgNo = 1;
+
 				switch (characterImgNo)
 				{
 				case 1:
@@ -499,6 +508,9 @@ public class customerGenerator_newIsland : MonoBehaviour
 			if (customer4.tag == "empty" && customer_4 == null)
 			{
 				customer4.tag = "filled";
+				if (characterImgNo == 11)
+					characterImgNo = 1;
+
 				switch (characterImgNo)
 				{
 				case 1:
