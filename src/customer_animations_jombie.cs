@@ -267,7 +267,7 @@ public class customer_animations_jombie : MonoBehaviour {
 				anim.SetBool("isHappy",false);
 				anim.SetBool("isNormal",false);
 				anim.SetBool("isSad",false);
-				anim.SetBool("isMove",true);
+				anim.SetBool("isMove",false);
 			}
 			
 			
