@@ -45,10 +45,12 @@ public class customer_beach : MonoBehaviour {
 
 	void Update () {
 
-		if(manager.isTimeOut && oneTym4==0 && currentTym>0){
+		if(manager.isTimeOut && oneTym4==0 && currentTym>0 && gameObject.transform.FindChild("order").gameObject.activeSelf){
 			oneTym4=1;
 			
 			           chkAmount();
+					   oneTym=2;
+					   oneTym2=2;
 					   if(totalAmount>8){
 						if(name=="customer_1" && customer_generatorBeach.customer1.tag=="filled") {
 							customer_generatorBeach.customer1.tag="customerDone";
