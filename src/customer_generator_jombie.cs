@@ -90,7 +90,7 @@ public class customer_generator_jombie : MonoBehaviour {
 			
 		}
 
-		if (characterImgNo == 9) {
+		if (characterImgNo >= 9) {
 			characterImgNo = 1;
 		}
 
