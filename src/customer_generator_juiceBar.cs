@@ -173,6 +173,8 @@ public class customer_generator_juiceBar : MonoBehaviour {
 				if (customer_1 == null) {
 
 					customer1.tag = "filled";
+					if (characterImgNo == 11)
+						characterImgNo = 1;
 					if(characterImgNo == 1)
 					{
 						customer_1 = Instantiate(Resources.Load("juiceBarCustomers/customer1")) as GameObject;
@@ -263,6 +265,8 @@ public class customer_generator_juiceBar : MonoBehaviour {
 		{
 
 				customer2.tag = "filled";
+				if (characterImgNo == 11)
+					characterImgNo = 1;
 				switch (characterImgNo)
 				{
 				case 1:
@@ -317,6 +321,8 @@ public class customer_generator_juiceBar : MonoBehaviour {
 			{
 
 				customer3.tag = "filled";
+				if (characterImgNo == 11)
+					characterImgNo = 1;
 				switch (characterImgNo)
 				{
 				case 1:
@@ -372,6 +378,8 @@ public class customer_generator_juiceBar : MonoBehaviour {
 		{
 
 				customer4.tag = "filled";
+				if (characterImgNo == 11)
+					characterImgNo = 1;
 				switch (characterImgNo)
 				{
 				case 1:
