@@ -55,7 +55,7 @@ public class customer_jombie : MonoBehaviour
 	
 	void Update()
 	{		
-		if(manager.isTimeOut && oneTym4==0 && currentTym > 0)
+		if(manager.isTimeOut && oneTym4==0 && currentTym > 0 && (transform.FindChild("order")).gameObject.activeSelf)
 		{			
 			oneTym4 = 1;			
 			chkAmount();
@@ -141,7 +141,8 @@ public class customer_jombie : MonoBehaviour
 					if(gamelogic_engine.isSound)
 					{
 					}
-					chkAmount();
+					if(oneTym4==0)
+						chkAmount();
 					if(totalAmount == 0)
 					{
 						if(transform.name=="customer_1")
@@ -247,7 +248,8 @@ public class customer_jombie : MonoBehaviour
 		{	
 			StopCoroutine("customerTymCounter");
 			oneTym2=2;
-			chkAmount();
+			if(oneTym4==0)
+				chkAmount();
 			if(totalAmount == 0)
 			{
 				if(transform.name=="customer_1")
