@@ -62,9 +62,11 @@ public class customer_juiceBar : MonoBehaviour {
 	void Update () {
 		
 		
-		if(manager.isTimeOut && oneTym4 == 0 && currentTym > 0){
+		if(manager.isTimeOut && oneTym4 == 0 && currentTym > 0 && transform.FindChild("order").gameObject.activeSelf){
 			oneTym4 = 1;
 			chkAmount();
+			oneTym = 2;
+			oneTym2 = 2;
 			
 			if(totalAmount > 8){
 				if(transform.name == "customer_1" && customer_generator_juiceBar.customer1.tag == "filled"){
