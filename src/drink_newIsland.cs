@@ -301,6 +301,7 @@ public class drink_newIsland : MonoBehaviour {
 		else if (coll.gameObject.tag == "dustBin") {
 			coll.gameObject.GetComponent<SpriteRenderer>().sprite = openDustbin;
 			baked = coll.gameObject;
+			currentCustomer = null;
 			isCollide = true;
 		}
 	}
