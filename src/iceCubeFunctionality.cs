@@ -74,6 +74,7 @@ public class iceCubeFunctionality : MonoBehaviour {
 		if(PlayerPrefs.GetInt("iceCount") == 1){
 			if(icePos1.tag == "empty"){
 				isDraggable = true;
+				StopCoroutine("iceMakingCoroutine");
 				ice_counter =0;
 				iceFalling2.SetActive(true);
             	iceFalling1.SetActive(true);
@@ -86,6 +87,7 @@ public class iceCubeFunctionality : MonoBehaviour {
 		}else if(PlayerPrefs.GetInt("iceCount") == 2){
 			if(icePos1.tag == "empty" || icePos2.tag == "empty" ){
 			    isDraggable = true;
+				StopCoroutine("iceMakingCoroutine");
 				ice_counter =0;
 				iceFalling2.SetActive(true);
             	iceFalling1.SetActive(true);
