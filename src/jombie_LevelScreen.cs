@@ -243,6 +243,8 @@ public class jombie_LevelScreen : MonoBehaviour  {
 	{
 				switch(PlayerPrefs.GetInt("selectLanguage"))
 				{
+				case 7:
+				case 9:
 				case 1:
 			if(id == 2)
 				return "First buy Red Boiler from store";
