@@ -394,8 +394,10 @@ public class juiceBarlevelScreenHandling : MonoBehaviour {
 			break;
 			
 		case 7:
+			goto case 1;
 
-			break;
+		case 9:
+			goto case 1;
 			
 		case 8:
 			if(id == 3)
