@@ -124,7 +124,7 @@ public class juiceFunctionality_beach : MonoBehaviour {
 					
 					// patience increasing code..
 					
-					if(currentCustomer != null){
+					if(currentCustomer != null && baked.tag != "dustBin"){
 						if(currentCustomer.GetComponent<customer_beach>().currentTym >= 80){
 							currentCustomer.GetComponent<customer_beach>().currentTym += 5;
 						}else{
