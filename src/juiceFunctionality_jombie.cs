@@ -170,6 +170,7 @@ public class juiceFunctionality_jombie : MonoBehaviour {
 		if (coll.gameObject.tag == "dustBin") {
 			coll.gameObject.GetComponent<SpriteRenderer> ().sprite = openDustbin;
 			baked = coll.gameObject;
+			currentCustomer = null;
 			isCollide = true;
 		}
 	}
