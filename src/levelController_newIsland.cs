@@ -81,8 +81,8 @@ public class levelController_newIsland : MonoBehaviour {
             else if (starM1_newIsland[k] == 2) {
 
                 levelBtnMode1_newIsland[k].transform.FindChild("Star1").gameObject.transform.FindChild("Star1").gameObject.SetActive(true);
-                levelBtnMode1_newIsland[k].transform.FindChild("Star2").gameObject.transform.FindChild("Star2").gameObject.SetActive(false);
-                levelBtnMode1_newIsland[k].transform.FindChild("Star3").gameObject.transform.FindChild("Star3").gameObject.SetActive(true);
+                levelBtnMode1_newIsland[k].transform.FindChild("Star2").gameObject.transform.FindChild("Star2").gameObject.SetActive(true);
+                levelBtnMode1_newIsland[k].transform.FindChild("Star3").gameObject.transform.FindChild("Star3").gameObject.SetActive(false);
             }
             else if (starM1_newIsland[k] == 1) {
 

@@ -41,6 +41,9 @@ public class NewIslandTests
 		Assert.Equal("scene home", s.Run("wait 5"));
 		s.Run("pref isFruitsBought 1", "click levelController_newIsland OnMode1_LevelBtnClick 3");
 		Assert.Equal("scene newIsland_1", s.Run("wait 4.1"));
+		s.Run("pref starM1_newIsland " + Levels(2), "load home", "click home mode1_btn");
+		Assert.Contains("  Star2 [Untagged] active", Find(s, "1/Star2"));
+		Assert.Contains("  Star3 [Untagged] inactive", Find(s, "1/Star3"));
 	}
 
 	[Fact]
