@@ -452,7 +452,7 @@ public class loadLevels_beach : MonoBehaviour
 				InGamePanel.transform.FindChild ("cash_img_total").gameObject.transform.localPosition = new Vector3 (14, 206, 0);
 				if (OncashClick_beach.currentCashAmount > PlayerPrefs.GetInt ("ShowHighestScore")) {
 					manager.ShowHighestScore = PlayerPrefs.GetInt ("ShowHighestScore");
-					manager.ShowHighestScore += OncashClick_beach.currentCashAmount;
+					manager.ShowHighestScore = OncashClick_beach.currentCashAmount;
 					PlayerPrefs.SetInt ("ShowHighestScore", manager.ShowHighestScore);
 					int highestScoreIs = PlayerPrefs.GetInt ("ShowHighestScore");
 					using (AndroidJavaClass jc = new AndroidJavaClass ("com.games.apps.main.MainPanelActivity")) {
@@ -517,7 +517,7 @@ public class loadLevels_beach : MonoBehaviour
 			if (multi_count == 0) {
 				if (OncashClick_beach.currentCashAmount > PlayerPrefs.GetInt ("ShowHighestScore")) {
 					manager.ShowHighestScore = PlayerPrefs.GetInt ("ShowHighestScore");
-					manager.ShowHighestScore += OncashClick_beach.currentCashAmount;
+					manager.ShowHighestScore = OncashClick_beach.currentCashAmount;
 					PlayerPrefs.SetInt ("ShowHighestScore", manager.ShowHighestScore);
 					int highestScoreIs = PlayerPrefs.GetInt ("ShowHighestScore");
 					using (AndroidJavaClass jc = new AndroidJavaClass ("com.games.apps.main.MainPanelActivity")) {

@@ -43,7 +43,7 @@ public class BeachTests
 	[Fact]
 	public void ALevelPlayedToItsTargetEndsWithStarsTheNextLevelAndTheEarnings()
 	{
-		Session s = Level1("pref panMakingTime_beach 3", "pref Total_Cash 1000");
+		Session s = Level1("pref panMakingTime_beach 3", "pref Total_Cash 1000", "pref ShowHighestScore 10");
 		for (int t = 0; t < 60 && s.Run("active levelCompletePrompt") == "false"; t++)
 		{
 			foreach (int n in new[] { 1, 2 })
@@ -61,6 +61,7 @@ public class BeachTests
 		Assert.Equal("3", PrefText(s, "starM1_beach").Split(',')[0]);
 		Assert.Equal("1,1", PrefText(s, "isUnlockMode1_beach").Substring(0, 3));
 		Assert.Equal(1000 + earned + bonus, s.Pref("Total_Cash"));
+		Assert.Equal(earned, s.Pref("ShowHighestScore"));   // the best score is replaced, not added to
 	}
 
 	[Fact]
