@@ -383,7 +383,7 @@ public class loadLevels_jombie : MonoBehaviour
 				if(OncashClick_jombie.currentCashAmount > PlayerPrefs.GetInt("ShowHighestScore"))
 				{
 					manager.ShowHighestScore = PlayerPrefs.GetInt("ShowHighestScore");
-					manager.ShowHighestScore = manager.ShowHighestScore + OncashClick_jombie.currentCashAmount;
+					manager.ShowHighestScore = OncashClick_jombie.currentCashAmount;
 					PlayerPrefs.SetInt("ShowHighestScore", manager.ShowHighestScore);
 					int bestscore1 = PlayerPrefs.GetInt("ShowHighestScore");
 					#if UNITY_ANDROID
@@ -461,7 +461,7 @@ public class loadLevels_jombie : MonoBehaviour
 				if(OncashClick_jombie.currentCashAmount > PlayerPrefs.GetInt("ShowHighestScore"))
 				{
 					manager.ShowHighestScore = PlayerPrefs.GetInt("ShowHighestScore");
-					manager.ShowHighestScore = manager.ShowHighestScore + OncashClick_jombie.currentCashAmount;
+					manager.ShowHighestScore = OncashClick_jombie.currentCashAmount;
 					PlayerPrefs.SetInt("ShowHighestScore", manager.ShowHighestScore);
 					int bestscore1 = PlayerPrefs.GetInt("ShowHighestScore");
 					#if UNITY_ANDROID
