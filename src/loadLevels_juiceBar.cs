@@ -490,7 +490,7 @@ public class loadLevels_juiceBar : MonoBehaviour
 				if(OncashClick_juiceBar.currentCashAmount > PlayerPrefs.GetInt("ShowHighestScore"))
 				{
 					manager.ShowHighestScore = PlayerPrefs.GetInt("ShowHighestScore");
-					manager.ShowHighestScore = manager.ShowHighestScore + OncashClick_juiceBar.currentCashAmount;
+					manager.ShowHighestScore = OncashClick_juiceBar.currentCashAmount;
 					PlayerPrefs.SetInt("ShowHighestScore",manager.ShowHighestScore);
 					int h = PlayerPrefs.GetInt("ShowHighestScore");
 					
@@ -586,7 +586,7 @@ public class loadLevels_juiceBar : MonoBehaviour
 				if(OncashClick_juiceBar.currentCashAmount > PlayerPrefs.GetInt("ShowHighestScore"))
 				{
 					manager.ShowHighestScore = PlayerPrefs.GetInt("ShowHighestScore");
-					manager.ShowHighestScore = manager.ShowHighestScore + OncashClick_juiceBar.currentCashAmount;
+					manager.ShowHighestScore = OncashClick_juiceBar.currentCashAmount;
 					PlayerPrefs.SetInt("ShowHighestScore",manager.ShowHighestScore);
 					int h = PlayerPrefs.GetInt("ShowHighestScore");
 					
