@@ -185,6 +185,8 @@ public class mainToppingsFunctionality : MonoBehaviour {
 		if (coll.gameObject.tag == "dustBin") {
 			coll.gameObject.GetComponent<SpriteRenderer>().sprite = openDustbin;
 			baked = coll.gameObject;
+			currentCustomer = null;
+			bake_child = null;
 			isCollide = true;
 		}
 	}
