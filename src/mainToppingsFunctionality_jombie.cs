@@ -294,6 +294,8 @@ public class mainToppingsFunctionality_jombie : MonoBehaviour {
 		if(coll.gameObject.tag == "dustBin"){
 			coll.gameObject.GetComponent<SpriteRenderer>().sprite = openDustbin;
 			baked = coll.gameObject;
+			currentCustomer = null;
+			bake_child = null;
 			isCollide = true;
 		}
 		
