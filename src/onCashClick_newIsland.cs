@@ -267,7 +267,6 @@ public class onCashClick_newIsland : MonoBehaviour {
 		PlayerPrefs.SetInt ("Total_Cash",manager.totalCash);
 		manager.xp_value = PlayerPrefs.GetFloat ("xp_value");
 		manager.xp_level = PlayerPrefs.GetInt ("xp_level");
-		manager.xp_value += temp2 / 2;
 		final_pos = manager.xp_value / (500 * (manager.xp_level + 1)) * 100f - 50;
 		loadLevels_newIsland.moveShine = true;
 		yield return new WaitForSeconds(0.3f);
