@@ -166,7 +166,7 @@ public class plateFunctionality_beach : MonoBehaviour {
 			transform.localScale = initial_scale;
 
 		} else if (isCollide) {
-			if (currentCustomer != null) {
+			if (currentCustomer != null && baked.tag == "order") {
 				if (currentCustomer.GetComponent<customer_beach> ().currentTym >= 80) {
 					currentCustomer.GetComponent<customer_beach> ().currentTym += 5;
 				} else {
