@@ -176,7 +176,7 @@ public class plateFunctionality_jombie : MonoBehaviour {
 
 		else if(isCollide){
 
-			if(currentCustomer != null){
+			if(currentCustomer != null && baked.tag == "order"){
 				if(currentCustomer.GetComponent<customer_jombie>().currentTym >= 80){
 					currentCustomer.GetComponent<customer_jombie>().currentTym += 5;
 				}
