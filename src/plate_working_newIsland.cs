@@ -335,6 +335,7 @@ public class plate_working_newIsland : MonoBehaviour
 			
 			
 			coll.gameObject.GetComponent<SpriteRenderer> ().sprite = openDustbin;
+			currentCustomer = null;
 			baked = coll.gameObject;
 			isCollide = true;
 			
