@@ -136,6 +136,7 @@ public class puddings_newIsland : MonoBehaviour {
 						}
 				} else if (coll1.gameObject.tag == "dustBin") {
 			coll1.gameObject.GetComponent<SpriteRenderer>().sprite=openDustbin;
+						 currentCustomer = null;
 						 baked = coll1.gameObject;
 						 isCollide = true;
 				}
@@ -154,7 +155,7 @@ public class puddings_newIsland : MonoBehaviour {
 				yield return new WaitForSeconds (.5f);
 				transform.localScale = new Vector3 (transform.localScale.x + .22f, transform.localScale.y + .22f, transform.localScale.z + .22f);
 				yield return new WaitForSeconds (.5f);
-				transform.localScale = new Vector3 (transform.localScale.x + .28f, transform.localScale.y + .28f, transform.localScale.z + .28f);
+				transform.localScale = initial_scale;
 				StartCoroutine ("scale_inOut");
 
 	}
