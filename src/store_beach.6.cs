@@ -124,7 +124,7 @@ public partial class store_beach : MonoBehaviour {
 	}
 	void Buy_whiteMintSas() {
 		GameObject Buy_panel = GameObject.Find ("Buy_whitemintSas");
-		buyFood(Buy_panel,"isWhiteMintBought_beach",1000);
+		buyFood(Buy_panel,"isWhiteMintBought_beach",5000);
 	}
 	void Buy_greenSas() {
 		GameObject Buy_panel = GameObject.Find ("Buy_greenSas");
