@@ -430,31 +430,31 @@ public partial class store_script_new : MonoBehaviour {
 			switch(PlayerPrefs.GetInt("selectLanguage"))
 			{
 			case 1:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Buy Cup cakes from here";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Buy Donuts from here";
 				break;
 			case 2:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Comprar Cup cakes desde aquí";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Comprar Donuts desde aquí";
 				break;
 			case 3:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Acheter gâteau à partir d'ici";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Acheter des beignets d'ici";
 				break;
 			case 4:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Купить кекс отсюда";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Купить пончики отсюда";
 				break;
 			case 5:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Membeli cupcake dari sini";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Membeli donat dari sini";
 				break;
 			case 6:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Compre queque daqui";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Compre donuts a partir daqui";
 				break;
 			case 7:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "ซื้อคัพเค้กจากที่นี่";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "ซื้อโดนัทจากที่นี่";
 				break;
 			case 8:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Buy de hic cupcake";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "Buy de hic donuts";
 				break;
 			case 9:
-				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "买蛋糕从这里";
+				prompt_indication.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = "买甜甜圈从这里";
 				break;
 
 			}
