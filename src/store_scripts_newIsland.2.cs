@@ -270,8 +270,8 @@ public partial class store_scripts_newIsland : MonoBehaviour {
 			panel_buyTable.transform.FindChild ("select2_btn").GetComponent<UI2DSprite> ().enabled = false;
 			panel_buyTable.transform.FindChild ("select1_btn").GetComponent<UI2DSprite> ().enabled = true;
 			panel_buyTable.transform.FindChild ("select1_btn").transform.FindChild ("selected").gameObject.GetComponent<UILabel> ().text = select_textLanguage(2);
-			panel_buyTable.transform.FindChild ("select2_btn").transform.FindChild ("selected").gameObject.GetComponent<UILabel> ().text = select_textLanguage(2);
-			panel_buyTable.transform.FindChild ("select3_btn").transform.FindChild ("selected").gameObject.GetComponent<UILabel> ().text = select_textLanguage(1);
+			panel_buyTable.transform.FindChild ("select2_btn").transform.FindChild ("selected").gameObject.GetComponent<UILabel> ().text = select_textLanguage(1);
+			panel_buyTable.transform.FindChild ("select3_btn").transform.FindChild ("selected").gameObject.GetComponent<UILabel> ().text = select_textLanguage(2);
 			break;
 			
 		case 3:
