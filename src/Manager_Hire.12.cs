@@ -303,10 +303,10 @@ public partial class Manager_Hire : MonoBehaviour {
 
 			hireMePrompt.transform.FindChild ("managerName").gameObject.GetComponent<UILabel> ().text = "DANIEL akan membantu Anda untuk membuat keuntungan bagi 24x7 baik Anda tersedia atau tidak";
 			hireMePrompt.transform.FindChild ("hireMeLabel").gameObject.GetComponent<UILabel> ().text = "mempekerjakan saya";
-			hireMePrompt.transform.FindChild ("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel> ().text = "Счетчик Емкость";
-			hireMePrompt.transform.FindChild ("managerCapacity/perHour_label").gameObject.GetComponent<UILabel> ().text = "в час прибыли";
-			hireMePrompt.transform.FindChild ("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel> ().text = "прокат прямо сейчас";
-			hireMePrompt.transform.FindChild ("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel> ().text = "или";
+			hireMePrompt.transform.FindChild ("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel> ().text = "kontra Kapasitas";
+			hireMePrompt.transform.FindChild ("managerCapacity/perHour_label").gameObject.GetComponent<UILabel> ().text = "per laba jam";
+			hireMePrompt.transform.FindChild ("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel> ().text = "mempekerjakan sekarang";
+			hireMePrompt.transform.FindChild ("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel> ().text = "atau";
 			break;
 
 		case 6:
