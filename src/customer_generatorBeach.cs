@@ -279,6 +279,10 @@ public class customer_generatorBeach : MonoBehaviour
 				if (this.customer_1 == null)
 				{
 					customer_generatorBeach.customer1.tag = "filled";
+					if (customer_generatorBeach.characterImgNo == 11)
+					{
+						customer_generatorBeach.characterImgNo = 1;
+					}
 					this.customer_1 = (UnityEngine.Object.Instantiate(Resources.Load("Prefabs/customer" + customer_generatorBeach.characterImgNo.ToString())) as GameObject);
 					this.customer_1.transform.name = "customer_1";
 					customer_generatorBeach.characterImgNo++;
@@ -310,6 +314,10 @@ public class customer_generatorBeach : MonoBehaviour
 			if (customer_generatorBeach.customer2.tag == "empty" & this.customer_2 == null)
 			{
 				customer_generatorBeach.customer2.tag = "filled";
+				if (customer_generatorBeach.characterImgNo == 11)
+				{
+					customer_generatorBeach.characterImgNo = 1;
+				}
 				this.customer_2 = (UnityEngine.Object.Instantiate(Resources.Load("Prefabs/customer" + customer_generatorBeach.characterImgNo.ToString())) as GameObject);
 				this.customer_2.transform.name = "customer_2";
 				customer_generatorBeach.characterImgNo++;
@@ -339,6 +347,10 @@ public class customer_generatorBeach : MonoBehaviour
 			if (customer_generatorBeach.customer3.tag == "empty" & this.customer_3 == null)
 			{
 				customer_generatorBeach.customer3.tag = "filled";
+				if (customer_generatorBeach.characterImgNo == 11)
+				{
+					customer_generatorBeach.characterImgNo = 1;
+				}
 				this.customer_3 = (UnityEngine.Object.Instantiate(Resources.Load("Prefabs/customer" + customer_generatorBeach.characterImgNo.ToString())) as GameObject);
 				this.customer_3.transform.name = "customer_3";
 				customer_generatorBeach.characterImgNo++;
@@ -368,6 +380,10 @@ public class customer_generatorBeach : MonoBehaviour
 			if (customer_generatorBeach.customer4.tag == "empty" & this.customer_4 == null)
 			{
 				customer_generatorBeach.customer4.tag = "filled";
+				if (customer_generatorBeach.characterImgNo == 11)
+				{
+					customer_generatorBeach.characterImgNo = 1;
+				}
 				this.customer_4 = (UnityEngine.Object.Instantiate(Resources.Load("Prefabs/customer" + customer_generatorBeach.characterImgNo.ToString())) as GameObject);
 				this.customer_4.transform.name = "customer_4";
 				customer_generatorBeach.characterImgNo++;
