@@ -55,9 +55,11 @@ public class customer_newIsland : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		
-		if(manager.isTimeOut && oneTym4==0 && currentTym>0f){
+		if(manager.isTimeOut && oneTym4==0 && currentTym>0f && transform.FindChild ("order").gameObject.activeSelf){
 			oneTym4=1;
 			chkAmount();
+			oneTym=2;
+			oneTym2=2;
 			if(totalAmount>8){
 				if(transform.name =="customer_1" && customerGenerator_newIsland.customer1.tag == "filled"){
 				
