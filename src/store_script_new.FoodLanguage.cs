@@ -5,13 +5,13 @@ public partial class store_script_new : MonoBehaviour {
 	#region initialValues_food_language
 
 	void initialValues_food_language(){
-		GameObject buy_Butter=(GameObject)GameObject.Find("Buy_Butter"), buy_jam=(GameObject)GameObject.Find("Buy_jam"),
-		buy_salad=(GameObject)GameObject.Find("Buy_salad"), buy_sas=(GameObject)GameObject.Find("Buy_sas"),
-		buy_veg=(GameObject)GameObject.Find("Buy_veg"), buy_keytchup=(GameObject)GameObject.Find("Buy_ketchup"),
-		buy_pudding=(GameObject)GameObject.Find("Buy_pudding"),buy_cake=(GameObject)GameObject.Find("Buy_cake"),
-		buy_cookie=(GameObject)GameObject.Find("Buy_cookie"), buy_cookie2=(GameObject)GameObject.Find("Buy_cookie_2"),
-		buy_cupcake=(GameObject)GameObject.Find("Buy_cupcake"), buy_muffin=(GameObject)GameObject.Find("Buy_muffin"),
-		buy_boiledEgg=(GameObject)GameObject.Find("Buy_boiledEgg");
+		GameObject buy_Butter=GameObject.Find("Buy_Butter"), buy_jam=GameObject.Find("Buy_jam"),
+		buy_salad=GameObject.Find("Buy_salad"), buy_sas=GameObject.Find("Buy_sas"),
+		buy_veg=GameObject.Find("Buy_veg"), buy_keytchup=GameObject.Find("Buy_ketchup"),
+		buy_pudding=GameObject.Find("Buy_pudding"),buy_cake=GameObject.Find("Buy_cake"),
+		buy_cookie=GameObject.Find("Buy_cookie"), buy_cookie2=GameObject.Find("Buy_cookie_2"),
+		buy_cupcake=GameObject.Find("Buy_cupcake"), buy_muffin=GameObject.Find("Buy_muffin"),
+		buy_boiledEgg=GameObject.Find("Buy_boiledEgg");
 		
 		switch(PlayerPrefs.GetInt("selectLanguage")){
 		case 1:
