@@ -8,7 +8,7 @@ public partial class Manager_Hire : MonoBehaviour
 	private void hireManagerCounting ()
 	{
 
-		int num1 = PlayerPrefs.GetInt ("managersTotalCollection");
+		int total = PlayerPrefs.GetInt ("managersTotalCollection");
 
 		using(AndroidJavaClass jc = new AndroidJavaClass("com.games.apps.main.MainPanelActivity"))
 		{				
@@ -23,7 +23,7 @@ public partial class Manager_Hire : MonoBehaviour
 			{				
 				using(AndroidJavaObject jo1 = jc.GetStatic<AndroidJavaObject> ("ctx"))
 				{					
-					jo1.Call ("submitScoreOnGBoard", num1, hireManagerName);
+					jo1.Call ("submitScoreOnGBoard", total, hireManagerName);
 				}
 			}
 		}

@@ -287,8 +287,8 @@ public class customer_generatorBeach : MonoBehaviour
 					this.customer_1.transform.name = "customer_1";
 					customer_generatorBeach.characterImgNo++;
 				}
-				int num = UnityEngine.Random.Range(0, this.initial_x.Length);
-				this.customerPos1 = new Vector3((float)this.initial_x[num], 2f, 0f);
+				int x = UnityEngine.Random.Range(0, this.initial_x.Length);
+				this.customerPos1 = new Vector3(this.initial_x[x], 2f, 0f);
 				this.customer_1.transform.position = this.customerPos1;
 				this.customer_1.transform.FindChild("customerImg").gameObject.GetComponent<SpriteRenderer>().sortingOrder = -2;
 				this.customer_1.transform.FindChild("order").gameObject.SetActive(false);
@@ -321,8 +321,8 @@ public class customer_generatorBeach : MonoBehaviour
 				this.customer_2 = (UnityEngine.Object.Instantiate(Resources.Load("Prefabs/customer" + customer_generatorBeach.characterImgNo.ToString())) as GameObject);
 				this.customer_2.transform.name = "customer_2";
 				customer_generatorBeach.characterImgNo++;
-				int num = UnityEngine.Random.Range(0, this.initial_x.Length);
-				this.customerPos2 = new Vector3((float)this.initial_x[num], 2f, 0f);
+				int x = UnityEngine.Random.Range(0, this.initial_x.Length);
+				this.customerPos2 = new Vector3(this.initial_x[x], 2f, 0f);
 				this.customer_2.transform.position = this.customerPos2;
 				this.customer_2.transform.FindChild("order").gameObject.SetActive(false);
 				this.customer_2.transform.FindChild("customerPayment").gameObject.SetActive(false);
@@ -354,8 +354,8 @@ public class customer_generatorBeach : MonoBehaviour
 				this.customer_3 = (UnityEngine.Object.Instantiate(Resources.Load("Prefabs/customer" + customer_generatorBeach.characterImgNo.ToString())) as GameObject);
 				this.customer_3.transform.name = "customer_3";
 				customer_generatorBeach.characterImgNo++;
-				int num = UnityEngine.Random.Range(0, this.initial_x.Length);
-				this.customerPos3 = new Vector3((float)this.initial_x[num], 2f, 0f);
+				int x = UnityEngine.Random.Range(0, this.initial_x.Length);
+				this.customerPos3 = new Vector3(this.initial_x[x], 2f, 0f);
 				this.customer_3.transform.position = this.customerPos3;
 				this.customer_3.transform.FindChild("order").gameObject.SetActive(false);
 				this.customer_3.transform.FindChild("customerPayment").gameObject.SetActive(false);
@@ -387,8 +387,8 @@ public class customer_generatorBeach : MonoBehaviour
 				this.customer_4 = (UnityEngine.Object.Instantiate(Resources.Load("Prefabs/customer" + customer_generatorBeach.characterImgNo.ToString())) as GameObject);
 				this.customer_4.transform.name = "customer_4";
 				customer_generatorBeach.characterImgNo++;
-				int num = UnityEngine.Random.Range(0, this.initial_x.Length);
-				this.customerPos4 = new Vector3((float)this.initial_x[num], 2f, 0f);
+				int x = UnityEngine.Random.Range(0, this.initial_x.Length);
+				this.customerPos4 = new Vector3(this.initial_x[x], 2f, 0f);
 				this.customer_4.transform.position = this.customerPos4;
 				this.customer_4.transform.FindChild("order").gameObject.SetActive(false);
 				this.customer_4.transform.FindChild("customerPayment").gameObject.SetActive(false);

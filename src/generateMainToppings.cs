@@ -60,10 +60,10 @@ public class generateMainToppings : MonoBehaviour
 				gameObject.GetComponent<BoxCollider>().enabled = true;
 				PlayerPrefsX.SetBool("isFirstTutbeach", false);
 				loadLevels_beach.isPauseBtnActive = true;
-				GameObject gameObject2 = GameObject.Find("panel_tut");
-				gameObject2.transform.FindChild("tut_PlateTap").gameObject.SetActive(false);
-				gameObject2.transform.FindChild("tut_dropFishTap").gameObject.SetActive(false);
-				gameObject2.transform.FindChild("tut_cocoTap").gameObject.SetActive(false);
+				GameObject panel_tut = GameObject.Find("panel_tut");
+				panel_tut.transform.FindChild("tut_PlateTap").gameObject.SetActive(false);
+				panel_tut.transform.FindChild("tut_dropFishTap").gameObject.SetActive(false);
+				panel_tut.transform.FindChild("tut_cocoTap").gameObject.SetActive(false);
 				loadLevels_beach.isStoreOpenInGamePlay = false;
 			}
 		}
