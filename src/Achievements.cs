@@ -1362,20 +1362,18 @@ public class Achievements : MonoBehaviour
 		int temp =0;
 		int i = 0;
 		
+		string claimedName = g.transform.parent.FindChild("achievementName").GetComponent<UILabel>().text;
+		string getSaveString2 = PlayerPrefs.GetString("saveString");
+		if(!getSaveString2.Contains(claimedName))
+		{
+			PlayerPrefs.SetString("saveString", getSaveString2+claimedName);
+		}
+		
 		foreach (string str in dictionary.Keys)
 		{
 			
 			if(g.transform.parent.FindChild("achievementName").GetComponent<UILabel>().text == str)
 			{
-				string getSaveString2 = PlayerPrefs.GetString("saveString");
-				
-				if(!getSaveString2.Contains(str))
-				{
-					
-					getSaveString2 = PlayerPrefs.GetString("saveString")+str;
-					PlayerPrefs.SetString("saveString", getSaveString2);
-				}
-				
 				
 				
 				int count =0;
@@ -1402,13 +1400,6 @@ public class Achievements : MonoBehaviour
 		if(temp == 0)
 		{
 			temp = 150;
-		}
-		
-		string claimedName = g.transform.parent.FindChild("achievementName").GetComponent<UILabel>().text;
-		string getSaveString3 = PlayerPrefs.GetString("saveString");
-		if(!getSaveString3.Contains(claimedName))
-		{
-			PlayerPrefs.SetString("saveString", getSaveString3+claimedName);
 		}
 		
 		PlayerPrefs.SetInt("Total_Cash",(PlayerPrefs.GetInt("Total_Cash")+temp));
