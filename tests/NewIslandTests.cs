@@ -125,7 +125,8 @@ public class NewIslandTests
 		Assert.Equal("false", s.Run("active sry_panel"));
 		s.Run("click store_scripts_newIsland UpgradePanMachine");
 		Assert.Equal("true", s.Run("active sry_panel"));
-		Assert.Equal(6, s.Pref("omaletteTimer_newIsland"));		s.Run("click store_scripts_newIsland mode1_table2_select_btn", "pref selectLanguage 1", "load home", "click levelController_newIsland store_newIsland", "wait 0.1");
+		Assert.Equal(6, s.Pref("omaletteTimer_newIsland"));
+		s.Run("click store_scripts_newIsland mode1_table2_select_btn", "pref selectLanguage 1", "load home", "click levelController_newIsland store_newIsland", "wait 0.1");
 		Assert.Equal("selected", s.Run("label Buy_mode1Table/select2_btn/selected"));
 		Assert.Equal("select", s.Run("label Buy_mode1Table/select3_btn/selected"));
 	}
