@@ -34,10 +34,10 @@ public partial class Manager_Hire : MonoBehaviour {
 			case 4:
 				data.transform.FindChild("managerName").gameObject.GetComponent<UILabel>().text = "EMMA поможет вам сделать прибыль 24x7 либо вы доступны или нет";
 				data.transform.FindChild("hireMeLabel").gameObject.GetComponent<UILabel>().text = "найми меня";
-				data.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text="Counter Capacity";
-				data.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="per hour profit";
-				data.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="HIRE NOW";
-				data.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="or";
+				data.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text="Счетчик Емкость";
+				data.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="в час прибыли";
+				data.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="прокат прямо сейчас";
+				data.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="или";
 			break;
 			case 5:
 				data.transform.FindChild("managerName").gameObject.GetComponent<UILabel>().text = "EMMA akan membantu Anda untuk membuat keuntungan bagi 24x7 baik Anda tersedia atau tidak";

@@ -305,10 +305,10 @@ public partial class Manager_Hire : MonoBehaviour {
 		case 4:
 			managerHireMe_prompt_parent.transform.FindChild("managerName").gameObject.GetComponent<UILabel>().text = "OLIVIA поможет вам сделать прибыль 24x7 либо вы доступны или нет";
 			managerHireMe_prompt_parent.transform.FindChild("hireMeLabel").gameObject.GetComponent<UILabel>().text = "найми меня";
-			managerHireMe_prompt_parent.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "Counter Capacity";       
-			managerHireMe_prompt_parent.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="per hour profit";
-			managerHireMe_prompt_parent.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="HIRE NOW";
-			managerHireMe_prompt_parent.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="or";
+			managerHireMe_prompt_parent.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text = "Счетчик Емкость";       
+			managerHireMe_prompt_parent.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="в час прибыли";
+			managerHireMe_prompt_parent.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="прокат прямо сейчас";
+			managerHireMe_prompt_parent.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="или";
 			break;
 
 		case 5:

@@ -422,10 +422,10 @@ public partial class Manager_Hire : MonoBehaviour
 					case 4:
 						hireMePrompt.transform.FindChild("managerName").gameObject.GetComponent<UILabel>().text="JACOB поможет вам сделать прибыль 24x7 либо вы доступны или нет";   
 						hireMePrompt.transform.FindChild("hireMeLabel").gameObject.GetComponent<UILabel>().text="найми меня";   
-						hireMePrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text="Counter Capacity";   
-						hireMePrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="per hour profit";   						
-						hireMePrompt.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="HIRE NOW";   
-						hireMePrompt.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="or";   
+						hireMePrompt.transform.FindChild("managerCapacity/counterCapacity_label").gameObject.GetComponent<UILabel>().text="Счетчик Емкость";   
+						hireMePrompt.transform.FindChild("managerCapacity/perHour_label").gameObject.GetComponent<UILabel>().text="в час прибыли";   						
+						hireMePrompt.transform.FindChild("hireNow_prompt/hireNowLabel").gameObject.GetComponent<UILabel>().text="прокат прямо сейчас";   
+						hireMePrompt.transform.FindChild("hireNow_prompt/orlabel").gameObject.GetComponent<UILabel>().text="или";   
 			break;
 			
 					case 5:

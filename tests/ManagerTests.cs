@@ -93,6 +93,10 @@ public class ManagerTests
 		Assert.Equal("true", s.Run("active hireMe4_notActive"));
 		Assert.StartsWith("ETHAN le ayudará", s.Run("label hireMe4_notActive/description"));
 		Assert.Equal("contratarme", s.Run("label hireMe4_notActive/hireMeLabel"));
+		s.Run("pref selectLanguage 4", "click Manager_Hire manager3_hireMeBtn", "click Manager_Hire manager5_hireMeBtn");
+		Assert.Equal("Счетчик Емкость", s.Run("label Manager3_data/hireMePrompt/managerCapacity/counterCapacity_label"));
+		Assert.Equal("или", s.Run("label Manager3_data/hireMePrompt/hireNow_prompt/orlabel"));
+		Assert.Equal("прокат прямо сейчас", s.Run("label Manager5_data/hireMePrompt/hireNow_prompt/hireNowLabel"));
 	}
 
 	[Fact]
